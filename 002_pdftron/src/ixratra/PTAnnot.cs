@@ -1,0 +1,59 @@
+namespace ixratra {
+	/// <summary>
+	/// Registered under the native class name so native PTAnnot objects map to this wrapper.
+	/// </summary>
+	[global::Foundation.Register ("PTAnnot", true)]
+	public class PTAnnot : global::Foundation.NSObject {
+		public override global::ObjCRuntime.NativeHandle ClassHandle { get { return class_ptr; } }
+
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		[global::Foundation.Export ("init")]
+		public PTAnnot () : base (global::Foundation.NSObjectFlag.Empty)
+		{
+			// Subclasses defined elsewhere get false and send through the superclass.
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+			}
+		}
+
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected PTAnnot (global::Foundation.NSObjectFlag t) : base (t)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+		}
+
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected internal PTAnnot (global::ObjCRuntime.NativeHandle handle) : base (handle)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+		}
+
+		[global::Foundation.Export ("CreateInternal:")]
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		public static global::ixratra.PTAnnot CreateInternal (long impl)
+		{
+			return global::ObjCRuntime.Runtime.GetNSObject<global::ixratra.PTAnnot> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_Int64 (class_ptr, global::ObjCRuntime.Selector.GetHandle ("CreateInternal:"), impl));
+		}
+
+		[global::Foundation.Export ("GetHandleInternal")]
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		public virtual long GetHandleInternal ()
+		{
+			if (IsDirectBinding) {
+				// Returns the raw 64-bit value that CreateInternal accepts back.
+				return global::ApiDefinition.Messaging.Int64_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("GetHandleInternal"));
+			} else {
+				return global::ApiDefinition.Messaging.Int64_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("GetHandleInternal"));
+			}
+		}
+
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		static readonly global::ObjCRuntime.NativeHandle class_ptr = global::ObjCRuntime.Class.GetHandle ("PTAnnot");
+	}
+}

@@ -1,0 +1,22 @@
+using Foundation;
+using ObjCRuntime;
+
+namespace ixratra {
+[BaseType (typeof (NSObject))]
+interface PTViewChangeCollection {
+    /// <summary>
+    /// Wraps an existing native handle given as a long; GetHandleInternal returns that handle.
+    /// </summary>
+    [Static, Export ("CreateInternal:")]
+    PTViewChangeCollection CreateInternal (long impl);
+
+    [Export ("GetHandleInternal")]
+    long GetHandleInternal ();
+}
+
+}
+
+public enum trn_option_type : int {
+    e_option_type_json = 0,
+    e_option_type_sdf = 1,
+}

@@ -1,0 +1,5 @@
+using CoreFoundation;
+
+namespace pdftron.PDF
+{
+}
