@@ -1566,6 +1566,110 @@ namespace ApiDefinition {
         [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
         public unsafe extern static System.IntPtr IntPtr_objc_msgSendSuper_NativeHandle_int_UInt32 (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, int arg2, uint arg3);
         
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_byte_byte_byte_bool (System.IntPtr receiver, System.IntPtr selector, byte arg1, byte arg2, byte arg3, [MarshalAs (UnmanagedType.I1)] bool arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_byte_byte_byte_bool (System.IntPtr receiver, System.IntPtr selector, byte arg1, byte arg2, byte arg3, [MarshalAs (UnmanagedType.I1)] bool arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static NativeHandle NativeHandle_objc_msgSend_NativeHandle_UInt32 (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, uint arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static NativeHandle NativeHandle_objc_msgSendSuper_NativeHandle_UInt32 (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, uint arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_NativeHandle_int_NativeHandle_bool (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, int arg2, NativeHandle arg3, [MarshalAs (UnmanagedType.I1)] bool arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_NativeHandle_int_NativeHandle_bool (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, int arg2, NativeHandle arg3, [MarshalAs (UnmanagedType.I1)] bool arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static NativeHandle NativeHandle_objc_msgSend_int_int_Double_Double (System.IntPtr receiver, System.IntPtr selector, int arg1, int arg2, System.Double arg3, System.Double arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static NativeHandle NativeHandle_objc_msgSendSuper_int_int_Double_Double (System.IntPtr receiver, System.IntPtr selector, int arg1, int arg2, System.Double arg3, System.Double arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static int int_objc_msgSend_Double_Double (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static int int_objc_msgSendSuper_Double_Double (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_NativeHandle_CGRect (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, CGRect arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_NativeHandle_CGRect (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, CGRect arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_NativeHandle_CGRect_nfloat (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, CGRect arg2, System.Runtime.InteropServices.NFloat arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_NativeHandle_CGRect_nfloat (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, CGRect arg2, System.Runtime.InteropServices.NFloat arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static NativeHandle NativeHandle_objc_msgSend_int_int_int_int (System.IntPtr receiver, System.IntPtr selector, int arg1, int arg2, int arg3, int arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static NativeHandle NativeHandle_objc_msgSendSuper_int_int_int_int (System.IntPtr receiver, System.IntPtr selector, int arg1, int arg2, int arg3, int arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_NativeHandle_int_int_NativeHandle (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, int arg2, int arg3, NativeHandle arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static NativeHandle NativeHandle_objc_msgSend_Int64 (System.IntPtr receiver, System.IntPtr selector, long arg1);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_Double_Double_Double_Double (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2, System.Double arg3, System.Double arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_Double_Double_Double_Double (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2, System.Double arg3, System.Double arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_int_Double (System.IntPtr receiver, System.IntPtr selector, int arg1, System.Double arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_int_Double (System.IntPtr receiver, System.IntPtr selector, int arg1, System.Double arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static System.Double Double_objc_msgSend_int (System.IntPtr receiver, System.IntPtr selector, int arg1);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static System.Double Double_objc_msgSendSuper_int (System.IntPtr receiver, System.IntPtr selector, int arg1);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static System.IntPtr IntPtr_objc_msgSend_Double_Double_Double_Double (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2, System.Double arg3, System.Double arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static System.IntPtr IntPtr_objc_msgSendSuper_Double_Double_Double_Double (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2, System.Double arg3, System.Double arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_NativeHandle_NativeHandle_CGSize_NativeHandle (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, NativeHandle arg2, CGSize arg3, NativeHandle arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_NativeHandle_CGSize_NativeHandle (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, CGSize arg2, NativeHandle arg3);
+        
+        [return: MarshalAs (UnmanagedType.I1)]
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static bool bool_objc_msgSend_NativeHandle_bool_bool_bool_bool (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, [MarshalAs (UnmanagedType.I1)] bool arg2, [MarshalAs (UnmanagedType.I1)] bool arg3, [MarshalAs (UnmanagedType.I1)] bool arg4, [MarshalAs (UnmanagedType.I1)] bool arg5);
+        
+        [return: MarshalAs (UnmanagedType.I1)]
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static bool bool_objc_msgSendSuper_NativeHandle_bool_bool_bool_bool (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, [MarshalAs (UnmanagedType.I1)] bool arg2, [MarshalAs (UnmanagedType.I1)] bool arg3, [MarshalAs (UnmanagedType.I1)] bool arg4, [MarshalAs (UnmanagedType.I1)] bool arg5);
+        
+        [return: MarshalAs (UnmanagedType.I1)]
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static bool bool_objc_msgSend_bool (System.IntPtr receiver, System.IntPtr selector, [MarshalAs (UnmanagedType.I1)] bool arg1);
+        
+        [return: MarshalAs (UnmanagedType.I1)]
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static bool bool_objc_msgSendSuper_bool (System.IntPtr receiver, System.IntPtr selector, [MarshalAs (UnmanagedType.I1)] bool arg1);
+        
+        [return: MarshalAs (UnmanagedType.I1)]
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static bool bool_objc_msgSend_NativeHandle_NativeHandle_CGPoint_ref_NativeHandle (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, NativeHandle arg2, CGPoint arg3, ref NativeHandle arg4);
+        
         /// <summary>
         /// Holds the assembly that defines this class, taken once when the class is initialised,
         /// for code that needs to look up types by reflection.

@@ -71,6 +71,12 @@ namespace ObjCRuntime {
 				if (callback is null) return default;
 				return CreateBlock (callback);
 			}
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			internal static unsafe BlockLiteral CreateBlock (global::System.Action callback)
+			{
+				delegate* unmanaged<IntPtr, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDAction), nameof (Invoke));
+			}
 		}
 
 		/// <summary>
@@ -128,6 +134,12 @@ namespace ObjCRuntime {
 				if (callback is null) return default;
 				return CreateBlock (callback);
 			}
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			internal static unsafe BlockLiteral CreateBlock (global::System.Action<bool> callback)
+			{
+				delegate* unmanaged<IntPtr, byte, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V0), nameof (Invoke));
+			}
 		}
 
 		internal sealed unsafe class NIDActionArity1V0 : TrampolineBlockBase {
@@ -173,6 +185,12 @@ namespace ObjCRuntime {
 			{
 				if (callback is null) return default;
 				return CreateBlock (callback);
+			}
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			internal static unsafe BlockLiteral CreateBlock (global::System.Action<ixratra.PTPDFDoc> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V1), nameof (Invoke));
 			}
 		}
 
@@ -220,6 +238,12 @@ namespace ObjCRuntime {
 				if (callback is null) return default;
 				return CreateBlock (callback);
 			}
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			internal static unsafe BlockLiteral CreateBlock (global::System.Action<pdftron.PDF.PTPDFViewCtrl> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V2), nameof (Invoke));
+			}
 		}
 
 		internal sealed unsafe class NIDActionArity1V2 : TrampolineBlockBase {
@@ -265,6 +289,12 @@ namespace ObjCRuntime {
 			{
 				if (callback is null) return default;
 				return CreateBlock (callback);
+			}
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			internal static unsafe BlockLiteral CreateBlock (global::System.Action<bool, Foundation.NSError> callback)
+			{
+				delegate* unmanaged<IntPtr, byte, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity2V0), nameof (Invoke));
 			}
 		}
 
@@ -313,6 +343,12 @@ namespace ObjCRuntime {
 				if (callback is null) return default;
 				return CreateBlock (callback);
 			}
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			internal static unsafe BlockLiteral CreateBlock (global::System.Action<ixratra.PTAnnot, int> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, int, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity2V1), nameof (Invoke));
+			}
 		}
 
 		internal sealed unsafe class NIDActionArity2V1 : TrampolineBlockBase {
@@ -356,6 +392,12 @@ namespace ObjCRuntime {
 			{
 				if (callback is null) return default;
 				return CreateBlock (callback);
+			}
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			internal static unsafe BlockLiteral CreateBlock (global::System.Action<pdftron.PDF.Utils.PTAnnotationModel, Foundation.NSError> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity2V2), nameof (Invoke));
 			}
 		}
 
@@ -401,6 +443,12 @@ namespace ObjCRuntime {
 			{
 				if (callback is null) return default;
 				return CreateBlock (callback);
+			}
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			internal static unsafe BlockLiteral CreateBlock (global::System.Action<pdftron.PDF.Utils.PTDocumentModel, Foundation.NSError> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity2V3), nameof (Invoke));
 			}
 		}
 
@@ -449,6 +497,12 @@ namespace ObjCRuntime {
 				if (callback is null) return default;
 				return CreateBlock (callback);
 			}
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			internal static unsafe BlockLiteral CreateBlock (global::System.Action<Foundation.NSArray<ixratra.PTAnnot>, int> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, int, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity2V4), nameof (Invoke));
+			}
 		}
 
 		internal sealed unsafe class NIDActionArity2V4 : TrampolineBlockBase {
@@ -492,6 +546,12 @@ namespace ObjCRuntime {
 			{
 				if (callback is null) return default;
 				return CreateBlock (callback);
+			}
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			internal static unsafe BlockLiteral CreateBlock (global::System.Action<Foundation.NSArray<ixratra.PTAnnot>, Foundation.NSError> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity2V5), nameof (Invoke));
 			}
 		}
 
@@ -537,6 +597,12 @@ namespace ObjCRuntime {
 			{
 				if (callback is null) return default;
 				return CreateBlock (callback);
+			}
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			internal static unsafe BlockLiteral CreateBlock (global::System.Action<Foundation.NSUrl, Foundation.NSError> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity2V6), nameof (Invoke));
 			}
 		}
 

@@ -20,7 +20,6 @@ using pdftron.PDF;
 using CGPoint = global::System.Drawing.PointF;
 using CGSize = global::System.Drawing.SizeF;
 using CGRect = global::System.Drawing.RectangleF;
-using nfloat = global::System.Runtime.InteropServices.NFloat;
 
 namespace pdftron.PDF.Tools
 {

@@ -9,7 +9,6 @@ using CoreAnimation;
 using Metal;
 using MetalKit;
 
-using nfloat = global::System.Runtime.InteropServices.NFloat;
 using nint = global::System.IntPtr;
 using ixratra;
 

@@ -24,7 +24,6 @@ using CoreMotion;
 using NetworkExtension;
 using GameplayKit;
 
-using nfloat = global::System.Runtime.InteropServices.NFloat;
 using nint = global::System.IntPtr;
 using nuint = global::System.UIntPtr;
 using ixratra;

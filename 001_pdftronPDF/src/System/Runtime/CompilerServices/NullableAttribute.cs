@@ -9,6 +9,8 @@ namespace System.Runtime.CompilerServices
 	[global::Microsoft.CodeAnalysis.EmbeddedAttribute]
 	internal sealed partial class NullableAttribute : Attribute
 	{
+		public readonly byte[] NullableFlags;
+
 		/// <summary>
 		/// The single-byte form applies one nullability flag to the whole type, so the array holds
 		/// exactly that one element.

@@ -8,6 +8,8 @@ namespace System.Runtime.CompilerServices
 	[global::Microsoft.CodeAnalysis.EmbeddedAttribute]
 	internal sealed partial class NullableContextAttribute : Attribute
 	{
+		public readonly byte Flag;
+
 		/// <summary>
 		/// This flag is the default nullability for every member inside the annotated scope.
 		/// </summary>

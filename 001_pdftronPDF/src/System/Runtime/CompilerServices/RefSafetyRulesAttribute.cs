@@ -4,6 +4,8 @@ namespace System.Runtime.CompilerServices
 	[global::Microsoft.CodeAnalysis.Embedded]
 	internal sealed partial class RefSafetyRulesAttribute: Attribute
 	{
+		public readonly int Version;
+
 		/// <summary>
 		/// The value records which ref safety rules version the module was compiled under.
 		/// </summary>
