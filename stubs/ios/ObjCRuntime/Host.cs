@@ -26,7 +26,7 @@ namespace ObjCRuntime {
 		static readonly List<Message> messages = new List<Message> ();
 		static readonly Dictionary<string, Func<Message, object>> answers = new Dictionary<string, Func<Message, object>> ();
 		static readonly Dictionary<string, Type> types = new Dictionary<string, Type> ();
-		static readonly Dictionary<(string, string, bool, bool), IntPtr> imps = new Dictionary<(string, string, bool, bool), IntPtr> ();
+		static readonly Dictionary<(string, string, bool, bool, bool), IntPtr> imps = new Dictionary<(string, string, bool, bool, bool), IntPtr> ();
 		static readonly Dictionary<string, Type> delegateTypes = new Dictionary<string, Type> ();
 		static readonly List<Delegate> alive = new List<Delegate> ();
 		static ModuleBuilder module;
@@ -71,10 +71,10 @@ namespace ObjCRuntime {
 			try {
 				var record = NativeRecord.Get (self);
 				var selector = Selector.GetName (sel);
-				var key = (record?.ClassName ?? "", selector, record?.IsClass ?? false, stret != 0);
+				var key = (record?.ClassName ?? "", selector, record?.IsClass ?? false, stret != 0, super != 0);
 				lock (imps) {
 					if (!imps.TryGetValue (key, out var imp))
-						imps [key] = imp = BuildImp (record, selector, stret != 0);
+						imps [key] = imp = BuildImp (record, selector, stret != 0, super != 0);
 					return imp;
 				}
 			} catch (Exception e) {
@@ -200,18 +200,18 @@ namespace ObjCRuntime {
 		sealed class ImpInfo {
 			public Type ManagedReturn;
 			public Type NativeReturn;
-			public Type [] ManagedParameters;
 			public bool Stret;
+			public bool Super;
 		}
 
-		static IntPtr BuildImp (NativeRecord record, string selector, bool stret)
+		static IntPtr BuildImp (NativeRecord record, string selector, bool stret, bool super)
 		{
 			(Type, Type [])? signature = null;
 			var type = record is null ? null : FindType (record.ClassName);
 			if (type is not null)
 				signature = FindSignature (type, selector, record.IsClass);
 			var (ret, ps) = signature ?? (typeof (IntPtr), Enumerable.Repeat (typeof (IntPtr), selector.Count (c => c == ':')).ToArray ());
-			var info = new ImpInfo { ManagedReturn = ret, ManagedParameters = ps, Stret = stret };
+			var info = new ImpInfo { ManagedReturn = ret, Stret = stret, Super = super };
 			var native = new List<Type> ();
 			if (stret)
 				native.Add (typeof (IntPtr));
@@ -256,6 +256,7 @@ namespace ObjCRuntime {
 				Selector = selector,
 				Arguments = native.Skip (first + 2).ToArray (),
 				ReturnType = info.ManagedReturn,
+				Super = info.Super,
 			};
 			lock (messages) messages.Add (message);
 			object result;
