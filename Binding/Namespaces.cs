@@ -79,5 +79,4 @@ namespace pdftron.PDF.Tools.UI { }
 namespace pdftron.PDF.Tools.Util { }
 namespace pdftron.PDF.Utilities { }
 namespace pdftron.PDF.Widget { }
-namespace pdftron.SDF { }
 namespace pdftron.XOD { }
