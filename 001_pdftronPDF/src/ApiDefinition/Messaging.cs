@@ -1670,6 +1670,18 @@ namespace ApiDefinition {
         [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
         public unsafe extern static bool bool_objc_msgSend_NativeHandle_NativeHandle_CGPoint_ref_NativeHandle (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, NativeHandle arg2, CGPoint arg3, ref NativeHandle arg4);
         
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static System.IntPtr IntPtr_objc_msgSend_Double_Double (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static System.IntPtr IntPtr_objc_msgSendSuper_Double_Double (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_int_NativeHandle (System.IntPtr receiver, System.IntPtr selector, int arg1, NativeHandle arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_int_NativeHandle (System.IntPtr receiver, System.IntPtr selector, int arg1, NativeHandle arg2);
+        
         /// <summary>
         /// Holds the assembly that defines this class, taken once when the class is initialised,
         /// for code that needs to look up types by reflection.
