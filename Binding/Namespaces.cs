@@ -35,7 +35,6 @@ namespace PDFNetiOS { }
 namespace PassKit { }
 namespace Photos { }
 namespace QuartzCore { }
-namespace SDF { }
 namespace SafariServices { }
 namespace SceneKit { }
 namespace Security { }
