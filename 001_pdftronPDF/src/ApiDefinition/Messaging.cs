@@ -1682,6 +1682,116 @@ namespace ApiDefinition {
         [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
         public unsafe extern static void void_objc_msgSendSuper_int_NativeHandle (System.IntPtr receiver, System.IntPtr selector, int arg1, NativeHandle arg2);
         
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static NativeHandle NativeHandle_objc_msgSend_Double_Double_int (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2, int arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static NativeHandle NativeHandle_objc_msgSendSuper_Double_Double_int (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2, int arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        [return: MarshalAs (UnmanagedType.I1)]
+        public unsafe extern static bool bool_objc_msgSend_Double_Double_bool (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2, [MarshalAs (UnmanagedType.I1)] bool arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        [return: MarshalAs (UnmanagedType.I1)]
+        public unsafe extern static bool bool_objc_msgSendSuper_Double_Double_bool (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2, [MarshalAs (UnmanagedType.I1)] bool arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_int_Double_Double (System.IntPtr receiver, System.IntPtr selector, int arg1, System.Double arg2, System.Double arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_int_Double_Double (System.IntPtr receiver, System.IntPtr selector, int arg1, System.Double arg2, System.Double arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_Double_bool (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, [MarshalAs (UnmanagedType.I1)] bool arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_Double_bool (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, [MarshalAs (UnmanagedType.I1)] bool arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_int_int_Double (System.IntPtr receiver, System.IntPtr selector, int arg1, int arg2, System.Double arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_int_int_Double (System.IntPtr receiver, System.IntPtr selector, int arg1, int arg2, System.Double arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        [return: MarshalAs (UnmanagedType.I1)]
+        public unsafe extern static bool bool_objc_msgSend_int_NativeHandle (System.IntPtr receiver, System.IntPtr selector, int arg1, NativeHandle arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        [return: MarshalAs (UnmanagedType.I1)]
+        public unsafe extern static bool bool_objc_msgSendSuper_int_NativeHandle (System.IntPtr receiver, System.IntPtr selector, int arg1, NativeHandle arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_int_int_int_int (System.IntPtr receiver, System.IntPtr selector, int arg1, int arg2, int arg3, int arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_int_int_int_int (System.IntPtr receiver, System.IntPtr selector, int arg1, int arg2, int arg3, int arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_bool_int_int (System.IntPtr receiver, System.IntPtr selector, [MarshalAs (UnmanagedType.I1)] bool arg1, int arg2, int arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_bool_int_int (System.IntPtr receiver, System.IntPtr selector, [MarshalAs (UnmanagedType.I1)] bool arg1, int arg2, int arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_bool_bool_bool_int_UIntPtr_Double (System.IntPtr receiver, System.IntPtr selector, [MarshalAs (UnmanagedType.I1)] bool arg1, [MarshalAs (UnmanagedType.I1)] bool arg2, [MarshalAs (UnmanagedType.I1)] bool arg3, int arg4, System.UIntPtr arg5, System.Double arg6);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_bool_bool_bool_int_UIntPtr_Double (System.IntPtr receiver, System.IntPtr selector, [MarshalAs (UnmanagedType.I1)] bool arg1, [MarshalAs (UnmanagedType.I1)] bool arg2, [MarshalAs (UnmanagedType.I1)] bool arg3, int arg4, System.UIntPtr arg5, System.Double arg6);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        [return: MarshalAs (UnmanagedType.I1)]
+        public unsafe extern static bool bool_objc_msgSend_Double_Double_Double_Double (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2, System.Double arg3, System.Double arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        [return: MarshalAs (UnmanagedType.I1)]
+        public unsafe extern static bool bool_objc_msgSendSuper_Double_Double_Double_Double (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2, System.Double arg3, System.Double arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        [return: MarshalAs (UnmanagedType.I1)]
+        public unsafe extern static bool bool_objc_msgSend_Double_Double_int_Double_Double_int (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2, int arg3, System.Double arg4, System.Double arg5, int arg6);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        [return: MarshalAs (UnmanagedType.I1)]
+        public unsafe extern static bool bool_objc_msgSendSuper_Double_Double_int_Double_Double_int (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2, int arg3, System.Double arg4, System.Double arg5, int arg6);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_byte_byte_byte_byte (System.IntPtr receiver, System.IntPtr selector, byte arg1, byte arg2, byte arg3, byte arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_byte_byte_byte_byte (System.IntPtr receiver, System.IntPtr selector, byte arg1, byte arg2, byte arg3, byte arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_byte_byte_byte (System.IntPtr receiver, System.IntPtr selector, byte arg1, byte arg2, byte arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_byte_byte_byte (System.IntPtr receiver, System.IntPtr selector, byte arg1, byte arg2, byte arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_Double_Double (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_Double_Double (System.IntPtr receiver, System.IntPtr selector, System.Double arg1, System.Double arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_NativeHandle_CGRect_NativeHandle_NativeHandle_bool_NativeHandle (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, CGRect arg2, NativeHandle arg3, NativeHandle arg4, [MarshalAs (UnmanagedType.I1)] bool arg5, NativeHandle arg6);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_NativeHandle_CGRect_NativeHandle_NativeHandle_bool_NativeHandle (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, CGRect arg2, NativeHandle arg3, NativeHandle arg4, [MarshalAs (UnmanagedType.I1)] bool arg5, NativeHandle arg6);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_NativeHandle_NativeHandle_NativeHandle_bool_NativeHandle (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, NativeHandle arg2, NativeHandle arg3, [MarshalAs (UnmanagedType.I1)] bool arg4, NativeHandle arg5);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_NativeHandle_NativeHandle_NativeHandle_bool_NativeHandle (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, NativeHandle arg2, NativeHandle arg3, [MarshalAs (UnmanagedType.I1)] bool arg4, NativeHandle arg5);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_NativeHandle_NativeHandle_bool_NativeHandle (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, NativeHandle arg2, [MarshalAs (UnmanagedType.I1)] bool arg3, NativeHandle arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_NativeHandle_NativeHandle_bool_NativeHandle (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, NativeHandle arg2, [MarshalAs (UnmanagedType.I1)] bool arg3, NativeHandle arg4);
+        
         /// <summary>
         /// Holds the assembly that defines this class, taken once when the class is initialised,
         /// for code that needs to look up types by reflection.

@@ -271,6 +271,56 @@ namespace ObjCRuntime {
 		}
 
 		[UnmanagedFunctionPointer (System.Runtime.InteropServices.CallingConvention.Cdecl)]
+		[UserDelegateType (typeof (global::System.Action<Foundation.NSString>))]
+		internal delegate void DActionArity1V3 (/* BlockLiteral* */ IntPtr block, NativeHandle obj);
+		internal static unsafe partial class SDActionArity1V3 {
+			[Preserve (Conditional = true)]
+			[UnmanagedCallersOnly]
+			internal static void Invoke (/* BlockLiteral* */ IntPtr block, NativeHandle obj)
+			{
+				var del = BlockLiteral.GetTarget<global::System.Action<Foundation.NSString>> (block);
+				if (del is not null) {
+					del (Runtime.GetNSObject<Foundation.NSString> (obj)!);
+				}
+			}
+			internal static BlockLiteral CreateNullableBlock (global::System.Action<Foundation.NSString>? callback)
+			{
+				if (callback is null) return default;
+				return CreateBlock (callback);
+			}
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			internal static unsafe BlockLiteral CreateBlock (global::System.Action<Foundation.NSString> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V3), nameof (Invoke));
+			}
+		}
+
+		internal sealed unsafe class NIDActionArity1V3 : TrampolineBlockBase {
+			private DActionArity1V3 invoker;
+
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			public NIDActionArity1V3 (BlockLiteral* block) : base (block)
+			{
+				invoker = block->GetDelegateForBlock<DActionArity1V3> ();
+			}
+			[Preserve (Conditional = true)]
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			public static global::System.Action<Foundation.NSString>? Create (/* BlockLiteral* */ IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return ((global::System.Action<Foundation.NSString>) GetExistingManagedDelegate (block)) ?? new global::System.Action<Foundation.NSString> (new NIDActionArity1V3 ((BlockLiteral*) block).Invoke);
+			}
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			private void Invoke (Foundation.NSString obj)
+			{
+				var __obj0 = obj.GetHandle ();
+				this.invoker (BlockPointer, __obj0);
+			}
+		}
+
+		[UnmanagedFunctionPointer (System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		[UserDelegateType (typeof (global::System.Action<bool, Foundation.NSError>))]
 		internal delegate void DActionArity2V0 (/* BlockLiteral* */ IntPtr block, byte arg1, NativeHandle arg2);
 		internal static unsafe partial class SDActionArity2V0 {
@@ -631,5 +681,55 @@ namespace ObjCRuntime {
 			}
 		}
 
+		[UnmanagedFunctionPointer (System.Runtime.InteropServices.CallingConvention.Cdecl)]
+		[UserDelegateType (typeof (global::UIKit.UIPrintInteractionCompletionHandler))]
+		internal delegate void DUIPrintInteractionCompletionHandler (/* BlockLiteral* */ IntPtr block, NativeHandle printInteractionController, byte completed, NativeHandle error);
+		internal static unsafe partial class SDUIPrintInteractionCompletionHandler {
+			[Preserve (Conditional = true)]
+			[UnmanagedCallersOnly]
+			internal static void Invoke (/* BlockLiteral* */ IntPtr block, NativeHandle printInteractionController, byte completed, NativeHandle error)
+			{
+				var del = BlockLiteral.GetTarget<global::UIKit.UIPrintInteractionCompletionHandler> (block);
+				if (del is not null) {
+					del (Runtime.GetNSObject<global::UIKit.UIPrintInteractionController> (printInteractionController)!, completed != 0, Runtime.GetNSObject<Foundation.NSError> (error)!);
+				}
+			}
+			internal static BlockLiteral CreateNullableBlock (global::UIKit.UIPrintInteractionCompletionHandler? callback)
+			{
+				if (callback is null) return default;
+				return CreateBlock (callback);
+			}
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			internal static unsafe BlockLiteral CreateBlock (global::UIKit.UIPrintInteractionCompletionHandler callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, byte, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDUIPrintInteractionCompletionHandler), nameof (Invoke));
+			}
+		}
+
+		internal sealed unsafe class NIDUIPrintInteractionCompletionHandler : TrampolineBlockBase {
+			private DUIPrintInteractionCompletionHandler invoker;
+
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			public NIDUIPrintInteractionCompletionHandler (BlockLiteral* block) : base (block)
+			{
+				invoker = block->GetDelegateForBlock<DUIPrintInteractionCompletionHandler> ();
+			}
+			[Preserve (Conditional = true)]
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			public static global::UIKit.UIPrintInteractionCompletionHandler? Create (/* BlockLiteral* */ IntPtr block)
+			{
+				if (block == IntPtr.Zero)
+					return null;
+				return ((global::UIKit.UIPrintInteractionCompletionHandler) GetExistingManagedDelegate (block)) ?? new global::UIKit.UIPrintInteractionCompletionHandler (new NIDUIPrintInteractionCompletionHandler ((BlockLiteral*) block).Invoke);
+			}
+			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+			private void Invoke (global::UIKit.UIPrintInteractionController printInteractionController, bool completed, Foundation.NSError error)
+			{
+				var __printInteractionController0 = printInteractionController.GetHandle ();
+				var __error2 = error.GetHandle ();
+				this.invoker (BlockPointer, __printInteractionController0, completed ? (byte) 1 : (byte) 0, __error2);
+			}
+		}
 	} // class Trampolines
 } // namespace ObjCRuntime

@@ -57,7 +57,7 @@ namespace ixratra
 		// +(void)convertHTMLStringToPDF:(NSString * _Nonnull)htmlString baseURL:(NSURL * _Nonnull)baseURL paperSize:(CGSize)paperSize completion:(void (^ _Nullable)(NSString * _Nullable))completion;
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		[Export ("convertHTMLStringToPDF:baseURL:paperSize:completion:")]
-		public unsafe static void ConvertHTMLStringToPDF (string htmlString, NSUrl baseURL, CGSize paperSize, [BlockProxy (typeof (ObjCRuntime.Trampolines.NIDActionArity1V0))] Action<NSString> completion)
+		public unsafe static void ConvertHTMLStringToPDF (string htmlString, NSUrl baseURL, CGSize paperSize, [BlockProxy (typeof (ObjCRuntime.Trampolines.NIDActionArity1V3))] Action<NSString> completion)
 		{
 			// Both arguments are checked before any native allocation, so a null argument never
 			// leaves a native string behind.
@@ -71,7 +71,7 @@ namespace ixratra
 			var htmlString_ext_nsStringHandle = CFString.CreateNative (htmlString);
 			// The block is copied to a native stack block; disposing it in finally keeps it valid
 			// for the whole send even if the send throws.
-			var block_completion = Trampolines.SDActionArity1V0.CreateBlock (completion);
+			var block_completion = Trampolines.SDActionArity1V3.CreateBlock (completion);
 			try {
 				Messaging.void_objc_msgSend_NativeHandle_NativeHandle_CGSize_NativeHandle (class_ptr, Selector.GetHandle ("convertHTMLStringToPDF:baseURL:paperSize:completion:"), htmlString_ext_nsStringHandle, baseURL__handle__, paperSize, (IntPtr) (&block_completion));
 				// This release sits inside the try, so an exception from the send leaves the
@@ -85,7 +85,7 @@ namespace ixratra
 		// +(void)convertOfficeToPDF:(NSString * _Nonnull)filePath paperSize:(CGSize)paperSize completion:(void (^ _Nullable)(NSString * _Nullable))completion;
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		[Export ("convertOfficeToPDF:paperSize:completion:")]
-		public unsafe static void ConvertOfficeToPDF (string filePath, CGSize paperSize, [BlockProxy (typeof (Trampolines.NIDActionArity1V0))] Action<NSString> completion)
+		public unsafe static void ConvertOfficeToPDF (string filePath, CGSize paperSize, [BlockProxy (typeof (Trampolines.NIDActionArity1V3))] Action<NSString> completion)
 		{
 			// Same ordering as the HTML path: checks first, then native allocations.
 			if (filePath is null)
@@ -94,7 +94,7 @@ namespace ixratra
 				ObjCRuntime.ThrowHelper.ThrowArgumentNullException (nameof (completion));
 			// This native copy of the path lives only until the send returns.
 			var filePath_ext_nsStringHandle = CFString.CreateNative (filePath);
-			var block_completion = Trampolines.SDActionArity1V0.CreateBlock (completion);
+			var block_completion = Trampolines.SDActionArity1V3.CreateBlock (completion);
 			try {
 				Messaging.void_objc_msgSend_NativeHandle_CGSize_NativeHandle (class_ptr, Selector.GetHandle ("convertOfficeToPDF:paperSize:completion:"), filePath_ext_nsStringHandle, paperSize, (IntPtr) (&block_completion));
 				// Released only when the send returns normally.

@@ -9,7 +9,6 @@ using ApiDefinition;
 
 namespace pdftron.PDF
 {
-	[Foundation.RegisterAttribute("PTPDFViewCtrl", true)]
 	public partial class PTPDFViewCtrl : UIView, IUIGestureRecognizerDelegate, IUIPrintInteractionControllerDelegate, IUIScrollViewDelegate
 	{
 		#region Foundation

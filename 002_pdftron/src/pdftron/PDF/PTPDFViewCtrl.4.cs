@@ -8,42 +8,13 @@ using UIKit;
 namespace pdftron.PDF
 {
 	// @interface PTPDFViewCtrl : UIView <UIGestureRecognizerDelegate>
-	[Register("PTPDFViewCtrl", true)]
 	public partial class PTPDFViewCtrl : UIView, IUIGestureRecognizerDelegate, INativeObject, IDisposable, IUIPrintInteractionControllerDelegate, IUIScrollViewDelegate
 	{
 		/// <summary>
 		/// Private delegate subclass that turns each native callback into a .NET event. Each field
-		/// below holds the handler for one callback, and a null field means no subscriber.
+		/// (declared in PTPDFViewCtrl.3.cs) holds the handler for one callback, and a null field means no subscriber.
 		/// </summary>
-		[Register]
-		sealed class _PTPDFViewCtrlDelegate : PTPDFViewCtrlDelegate {
-			internal EventHandler<pdftron.PDF.OuterScrollViewWillBeginDeceleratingEventArgs> outerScrollViewWillBeginDecelerating;
-			internal EventHandler<pdftron.PDF.OuterScrollViewWillBeginDraggingEventArgs> outerScrollViewWillBeginDragging;
-			internal EventHandler<pdftron.PDF.OuterScrollViewWillBeginZoomingEventArgs> outerScrollViewWillBeginZooming;
-			internal EventHandler<pdftron.PDF.PageNumberChangedFromEventArgs> pageNumberChangedFrom;
-			internal EventHandler<pdftron.PDF.PdfScrollViewDidEndDeceleratingEventArgs> pdfScrollViewDidEndDecelerating;
-			internal EventHandler<pdftron.PDF.PdfScrollViewDidEndDraggingEventArgs> pdfScrollViewDidEndDragging;
-			internal EventHandler<pdftron.PDF.PdfScrollViewDidEndScrollingAnimationEventArgs> pdfScrollViewDidEndScrollingAnimation;
-			internal EventHandler<pdftron.PDF.PdfScrollViewDidEndZoomingEventArgs> pdfScrollViewDidEndZooming;
-			internal EventHandler<pdftron.PDF.PdfScrollViewDidScrollEventArgs> pdfScrollViewDidScroll;
-			internal EventHandler<pdftron.PDF.PdfScrollViewDidScrollToTopEventArgs> pdfScrollViewDidScrollToTop;
-			internal EventHandler<pdftron.PDF.PdfScrollViewDidZoomEventArgs> pdfScrollViewDidZoom;
-			internal EventHandler<pdftron.PDF.PdfScrollViewDoubleTapEventArgs> pdfScrollViewDoubleTap;
-			internal EventHandler<pdftron.PDF.PdfScrollViewLongPressEventArgs> pdfScrollViewLongPress;
-			/// <summary>
-			/// This one is a function that returns a value, not an EventHandler, because the native
-			/// side asks whether the scroll view may scroll to the top and needs a bool back.
-			/// </summary>
-			internal  pdftron.PDF.PdfScrollViewShouldScrollToTop pdfScrollViewShouldScrollToTop;
-			internal EventHandler<pdftron.PDF.PdfScrollViewTapEventArgs> pdfScrollViewTap;
-			internal EventHandler<pdftron.PDF.PdfScrollViewWillBeginDeceleratingEventArgs> pdfScrollViewWillBeginDecelerating;
-			internal EventHandler<pdftron.PDF.PdfScrollViewWillBeginDraggingEventArgs> pdfScrollViewWillBeginDragging;
-			internal EventHandler<pdftron.PDF.PdfScrollViewWillBeginZoomingEventArgs> pdfScrollViewWillBeginZooming;
-			internal EventHandler pdfViewCtrlOnLayoutChanged;
-			internal EventHandler pdfViewCtrlOnRenderFinished;
-			internal EventHandler pdfViewCtrlTextSearchStart;
-			internal EventHandler<pdftron.PDF.TextSearchResultEventArgs> textSearchResult;
-
+		sealed partial class _PTPDFViewCtrlDelegate : PTPDFViewCtrlDelegate {
 			/// <summary>
 			/// The attribute keeps the override when the linker trims the app, but only if the type
 			/// itself is kept. The native side calls it only by selector, so no managed code
