@@ -57,7 +57,6 @@ namespace ixratra.trn.PDF { }
 namespace pdftron.Crypto { }
 namespace pdftron.Filters { }
 namespace pdftron.Multimedia { }
-namespace pdftron.PDF.Annots { }
 namespace pdftron.PDF.Collab { }
 namespace pdftron.PDF.Collaboration { }
 namespace pdftron.PDF.Config { }

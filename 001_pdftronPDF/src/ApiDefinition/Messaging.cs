@@ -1792,6 +1792,83 @@ namespace ApiDefinition {
         [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
         public unsafe extern static void void_objc_msgSendSuper_NativeHandle_NativeHandle_bool_NativeHandle (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, NativeHandle arg2, [MarshalAs (UnmanagedType.I1)] bool arg3, NativeHandle arg4);
         
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        [return: MarshalAs (UnmanagedType.I1)]
+        public unsafe extern static bool bool_objc_msgSend_NativeHandle_int_NativeHandle_IntPtr (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, int arg2, NativeHandle arg3, System.IntPtr arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        [return: MarshalAs (UnmanagedType.I1)]
+        public unsafe extern static bool bool_objc_msgSendSuper_NativeHandle_int_NativeHandle_IntPtr (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, int arg2, NativeHandle arg3, System.IntPtr arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        [return: MarshalAs (UnmanagedType.I1)]
+        public unsafe extern static bool bool_objc_msgSend_NativeHandle_IntPtr (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, System.IntPtr arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        [return: MarshalAs (UnmanagedType.I1)]
+        public unsafe extern static bool bool_objc_msgSendSuper_NativeHandle_IntPtr (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, System.IntPtr arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static NativeHandle NativeHandle_objc_msgSend_NativeHandle_int_IntPtr (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, int arg2, System.IntPtr arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static NativeHandle NativeHandle_objc_msgSendSuper_NativeHandle_int_IntPtr (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, int arg2, System.IntPtr arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        [return: MarshalAs (UnmanagedType.I1)]
+        public unsafe extern static bool bool_objc_msgSend_int_IntPtr (System.IntPtr receiver, System.IntPtr selector, int arg1, System.IntPtr arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        [return: MarshalAs (UnmanagedType.I1)]
+        public unsafe extern static bool bool_objc_msgSendSuper_int_IntPtr (System.IntPtr receiver, System.IntPtr selector, int arg1, System.IntPtr arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static NativeHandle NativeHandle_objc_msgSend_NativeHandle_IntPtr (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, System.IntPtr arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static NativeHandle NativeHandle_objc_msgSendSuper_NativeHandle_IntPtr (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, System.IntPtr arg2);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static System.IntPtr IntPtr_objc_msgSend_Int64 (System.IntPtr receiver, System.IntPtr selector, Int64 arg1);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static System.IntPtr IntPtr_objc_msgSendSuper_Int64 (System.IntPtr receiver, System.IntPtr selector, Int64 arg1);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static System.IntPtr IntPtr_objc_msgSend_Int64_Int64_NativeHandle_NativeHandle (System.IntPtr receiver, System.IntPtr selector, Int64 arg1, Int64 arg2, NativeHandle arg3, NativeHandle arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static System.IntPtr IntPtr_objc_msgSendSuper_Int64_Int64_NativeHandle_NativeHandle (System.IntPtr receiver, System.IntPtr selector, Int64 arg1, Int64 arg2, NativeHandle arg3, NativeHandle arg4);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static System.IntPtr IntPtr_objc_msgSend_Int64_Int64_NativeHandle (System.IntPtr receiver, System.IntPtr selector, Int64 arg1, Int64 arg2, NativeHandle arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static System.IntPtr IntPtr_objc_msgSendSuper_Int64_Int64_NativeHandle (System.IntPtr receiver, System.IntPtr selector, Int64 arg1, Int64 arg2, NativeHandle arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static NativeHandle NativeHandle_objc_msgSendSuper_Int64 (System.IntPtr receiver, System.IntPtr selector, Int64 arg1);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_NativeHandle_Int64_bool (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, Int64 arg2, [MarshalAs (UnmanagedType.I1)] bool arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_NativeHandle_Int64_bool (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, Int64 arg2, [MarshalAs (UnmanagedType.I1)] bool arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        public unsafe extern static void void_objc_msgSend_IntPtr_IntPtr_int (System.IntPtr receiver, System.IntPtr selector, System.IntPtr arg1, System.IntPtr arg2, int arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        public unsafe extern static void void_objc_msgSendSuper_IntPtr_IntPtr_int (System.IntPtr receiver, System.IntPtr selector, System.IntPtr arg1, System.IntPtr arg2, int arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+        [return: MarshalAs (UnmanagedType.I1)]
+        public unsafe extern static bool bool_objc_msgSend_NativeHandle_int_IntPtr (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, int arg2, System.IntPtr arg3);
+        
+        [DllImport (Messaging.LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+        [return: MarshalAs (UnmanagedType.I1)]
+        public unsafe extern static bool bool_objc_msgSendSuper_NativeHandle_int_IntPtr (System.IntPtr receiver, System.IntPtr selector, NativeHandle arg1, int arg2, System.IntPtr arg3);
+        
         /// <summary>
         /// Holds the assembly that defines this class, taken once when the class is initialised,
         /// for code that needs to look up types by reflection.

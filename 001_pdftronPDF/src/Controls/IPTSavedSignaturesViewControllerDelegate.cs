@@ -9,7 +9,7 @@ namespace pdftron.PDF.Controls {
 	[Protocol (Name = "PTSavedSignaturesViewControllerDelegate", WrapperType = typeof (PTSavedSignaturesViewControllerDelegateWrapper))]
 	[ProtocolMember (IsRequired = true, IsProperty = false, IsStatic = false, Name = "SavedSignaturesControllerNewSignature", Selector = "savedSignaturesControllerNewSignature:", ParameterType = new Type [] { typeof (PTSavedSignaturesViewController) }, ParameterByRef = new bool [] { false })]
 	[ProtocolMember (IsRequired = true, IsProperty = false, IsStatic = false, Name = "SavedSignaturesControllerAddSignature", Selector = "savedSignaturesController:addSignature:", ParameterType = new Type [] { typeof (PTSavedSignaturesViewController), typeof (ixratra.PTPDFDoc) }, ParameterByRef = new bool [] { false, false })]
-	[ProtocolMember (IsRequired = true, IsProperty = false, IsStatic = false, Name = "SavedSignaturesControllerShouldHideCreateNewSignatureButton", Selector = "savedSignaturesControllerShouldHideCreateNewSignatureButton", ParameterType = new Type [] { typeof (PTSavedSignaturesViewController) }, ParameterByRef = new bool [] { false })]
+	[ProtocolMember (IsRequired = true, IsProperty = false, IsStatic = false, Name = "SavedSignaturesControllerShouldHideCreateNewSignatureButton", Selector = "savedSignaturesControllerShouldHideCreateNewSignatureButton:", ParameterType = new Type [] { typeof (PTSavedSignaturesViewController) }, ParameterByRef = new bool [] { false })]
 	[ProtocolMember (IsRequired = true, IsProperty = false, IsStatic = false, Name = "SavedSignaturesControllerChangeImage", Selector = "savedSignaturesControllerChangeImage:image:", ParameterType = new Type [] { typeof (PTSavedSignaturesViewController), typeof (UIImage) }, ParameterByRef = new bool [] { false, false })]
 	[ProtocolMember (IsRequired = true, IsProperty = false, IsStatic = false, Name = "SavedSignaturesControllerDeleteSelectedSignature", Selector = "savedSignaturesControllerDeleteSelectedSignature:", ParameterType = new Type [] { typeof (PTSavedSignaturesViewController) }, ParameterByRef = new bool [] { false })]
 	[ProtocolMember (IsRequired = true, IsProperty = false, IsStatic = false, Name = "SavedSignaturesControllerCloseSignatureDialog", Selector = "savedSignaturesControllerCloseSignatureDialog:", ParameterType = new Type [] { typeof (PTSavedSignaturesViewController) }, ParameterByRef = new bool [] { false })]
@@ -35,7 +35,7 @@ namespace pdftron.PDF.Controls {
 		/// <param name="savedSignaturesController">The saved signatures controller.</param>
 		/// <summary>Tells the delegate that the create new signature button should be hidden.</summary>
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		[Export ("savedSignaturesControllerShouldHideCreateNewSignatureButton")]
+		[Export ("savedSignaturesControllerShouldHideCreateNewSignatureButton:")]
 		[Preserve (Conditional = true)]
 		void SavedSignaturesControllerShouldHideCreateNewSignatureButton (PTSavedSignaturesViewController savedSignaturesController);
 

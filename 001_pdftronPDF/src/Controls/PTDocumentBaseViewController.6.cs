@@ -416,11 +416,11 @@ namespace pdftron.PDF.Controls
 		[Export("pdfViewCtrl", ArgumentSemantic.Strong), BindingImpl(global::ObjCRuntime.BindingImplOptions.Optimizable)]
 		public virtual PTPDFViewCtrl PdfViewCtrl {
 			get {
-				global::pdftron.PDF.Controls.PTPDFViewCtrl ret;
+				global::pdftron.PDF.PTPDFViewCtrl ret;
 				if (IsDirectBinding) {
-					ret = global::ObjCRuntime.Runtime.GetNSObject<global::pdftron.PDF.Controls.PTPDFViewCtrl> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("pdfViewCtrl")));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<global::pdftron.PDF.PTPDFViewCtrl> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("pdfViewCtrl")));
 				} else {
-					ret = global::ObjCRuntime.Runtime.GetNSObject<global::pdftron.PDF.Controls.PTPDFViewCtrl> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("pdfViewCtrl")));
+					ret = global::ObjCRuntime.Runtime.GetNSObject<global::pdftron.PDF.PTPDFViewCtrl> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("pdfViewCtrl")));
 				}
 				return ret;
 			}

@@ -14,13 +14,13 @@ namespace pdftron.PDF.Tools
 		public virtual UITextField TextField {
 			[Export ("textField", ArgumentSemantic.Retain)]
 			get {
-				UITextField field;
+				UITextField @field;
 				if (IsDirectBinding) {
-					field = Runtime.GetNSObject<UITextField> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("textField")));
+					@field = Runtime.GetNSObject<UITextField> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("textField")));
 				} else {
-					field = Runtime.GetNSObject<UITextField> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("textField")));
+					@field = Runtime.GetNSObject<UITextField> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("textField")));
 				}
-				return field;
+				return @field;
 			}
 			[Export ("setTextField:", ArgumentSemantic.Retain)]
 			set {

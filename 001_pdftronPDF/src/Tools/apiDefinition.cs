@@ -69,7 +69,7 @@ namespace pdftron.PDF.Tools
         [DesignatedInitializer]
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
         [Export("initWithFrame:forAnnot:withAnnotEditTool:withPDFViewCtrl:")]
-        public PTSelectionRectView(CGRect frame, global::ixratra.PTAnnot annot, global::pdftron.PDF.Tools.PTAnnotEditTool tool, global::pdftron.PDF.Tools.PTPDFViewCtrl pdfViewCtrl) : base(NSObjectFlag.Empty)
+        public PTSelectionRectView(CGRect frame, global::ixratra.PTAnnot annot, global::pdftron.PDF.Tools.PTAnnotEditTool tool, global::pdftron.PDF.PTPDFViewCtrl pdfViewCtrl) : base(NSObjectFlag.Empty)
         {
             // The annotation may be null and is passed as a null handle, while the tool and the
             // controller throw ArgumentNullException before any native call is made.
@@ -185,18 +185,18 @@ namespace pdftron.PDF.Tools
         /// values must match the native ones, or the cast yields the wrong mode.
         /// </summary>
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-        public virtual global::pdftron.PDF.Tools.PTSelectionRectViewDrawingMode DrawingMode
+        public virtual global::pdftron.PDF.PTSelectionRectViewDrawingMode DrawingMode
         {
             [Export("drawingMode", ArgumentSemantic.Assign)]
             get
             {
                 if (IsDirectBinding)
                 {
-                    return (global::pdftron.PDF.Tools.PTSelectionRectViewDrawingMode)global::ApiDefinition.Messaging.UInt32_objc_msgSend(base.Handle, global::ObjCRuntime.Selector.GetHandle("drawingMode"));
+                    return (global::pdftron.PDF.PTSelectionRectViewDrawingMode)global::ApiDefinition.Messaging.UInt32_objc_msgSend(base.Handle, global::ObjCRuntime.Selector.GetHandle("drawingMode"));
                 }
                 else
                 {
-                    return (global::pdftron.PDF.Tools.PTSelectionRectViewDrawingMode)global::ApiDefinition.Messaging.UInt32_objc_msgSendSuper(base.SuperHandle, global::ObjCRuntime.Selector.GetHandle("drawingMode"));
+                    return (global::pdftron.PDF.PTSelectionRectViewDrawingMode)global::ApiDefinition.Messaging.UInt32_objc_msgSendSuper(base.SuperHandle, global::ObjCRuntime.Selector.GetHandle("drawingMode"));
                 }
             }
             [Export("setDrawingMode:", ArgumentSemantic.Assign)]
@@ -256,19 +256,19 @@ namespace pdftron.PDF.Tools
         /// use.
         /// </summary>
         [BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-        public virtual global::pdftron.PDF.Tools.PTPDFViewCtrl PdfViewCtrl
+        public virtual global::pdftron.PDF.PTPDFViewCtrl PdfViewCtrl
         {
             [Export("pdfViewCtrl", ArgumentSemantic.Weak)]
             get
             {
-                global::pdftron.PDF.Tools.PTPDFViewCtrl ret;
+                global::pdftron.PDF.PTPDFViewCtrl ret;
                 if (IsDirectBinding)
                 {
-                    ret = Runtime.GetNSObject<global::pdftron.PDF.Tools.PTPDFViewCtrl>(global::ApiDefinition.Messaging.NativeHandle_objc_msgSend(base.Handle, global::ObjCRuntime.Selector.GetHandle("pdfViewCtrl")));
+                    ret = Runtime.GetNSObject<global::pdftron.PDF.PTPDFViewCtrl>(global::ApiDefinition.Messaging.NativeHandle_objc_msgSend(base.Handle, global::ObjCRuntime.Selector.GetHandle("pdfViewCtrl")));
                 }
                 else
                 {
-                    ret = Runtime.GetNSObject<global::pdftron.PDF.Tools.PTPDFViewCtrl>(global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper(base.SuperHandle, global::ObjCRuntime.Selector.GetHandle("pdfViewCtrl")));
+                    ret = Runtime.GetNSObject<global::pdftron.PDF.PTPDFViewCtrl>(global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper(base.SuperHandle, global::ObjCRuntime.Selector.GetHandle("pdfViewCtrl")));
                 }
                 // MarkDirty tells the runtime this object now holds managed state, so the wrapper
                 // is kept alive with the native view instead of being collected and losing the

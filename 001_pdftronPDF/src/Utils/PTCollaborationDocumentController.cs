@@ -80,10 +80,10 @@ namespace pdftron.PDF.Utils {
 		public virtual PTExternalAnnotManagerMode CollaborationMode {
 			get {
 				if (IsDirectBinding) {
-					global::pdftron.PDF.Utils.PTExternalAnnotManagerMode ret = (global::pdftron.PDF.Utils.PTExternalAnnotManagerMode) Messaging.UInt32_objc_msgSend (this.Handle, Selector.GetHandle ("collaborationMode"));
+					global::pdftron.PDF.PTExternalAnnotManagerMode ret = (global::pdftron.PDF.PTExternalAnnotManagerMode) Messaging.UInt32_objc_msgSend (this.Handle, Selector.GetHandle ("collaborationMode"));
 					return ret;
 				} else {
-					global::pdftron.PDF.Utils.PTExternalAnnotManagerMode ret = (global::pdftron.PDF.Utils.PTExternalAnnotManagerMode) Messaging.UInt32_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("collaborationMode"));
+					global::pdftron.PDF.PTExternalAnnotManagerMode ret = (global::pdftron.PDF.PTExternalAnnotManagerMode) Messaging.UInt32_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("collaborationMode"));
 					return ret;
 				}
 			}

@@ -71,10 +71,10 @@ namespace pdftron.PDF.Utils {
 		public virtual PTExternalAnnotManagerMode Mode {
 			get {
 				if (IsDirectBinding) {
-					global::pdftron.PDF.Utils.PTExternalAnnotManagerMode ret = (global::pdftron.PDF.Utils.PTExternalAnnotManagerMode) Messaging.UInt32_objc_msgSend (this.Handle, Selector.GetHandle ("mode"));
+					global::pdftron.PDF.PTExternalAnnotManagerMode ret = (global::pdftron.PDF.PTExternalAnnotManagerMode) Messaging.UInt32_objc_msgSend (this.Handle, Selector.GetHandle ("mode"));
 					return ret;
 				} else {
-					global::pdftron.PDF.Utils.PTExternalAnnotManagerMode ret = (global::pdftron.PDF.Utils.PTExternalAnnotManagerMode) Messaging.UInt32_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("mode"));
+					global::pdftron.PDF.PTExternalAnnotManagerMode ret = (global::pdftron.PDF.PTExternalAnnotManagerMode) Messaging.UInt32_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("mode"));
 					return ret;
 				}
 			}

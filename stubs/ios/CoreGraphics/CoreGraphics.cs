@@ -1,3 +1,4 @@
+using ObjCRuntime;
 // Stand-in for CoreGraphics: the geometry structs (passed by value, as natively) and CGContext.
 using System;
 using System.Runtime.InteropServices;
@@ -15,6 +16,7 @@ namespace CoreGraphics {
 		public NFloat X, Y, Width, Height;
 	}
 
-	public class CGContext {
+	public class CGContext : INativeObject {
+		public NativeHandle Handle { get; }
 	}
 }

@@ -126,6 +126,8 @@ namespace ObjCRuntime {
 
 		public Class (Type type) { Handle = GetHandle (type); }
 
+		public Class (NativeHandle handle) { Handle = handle; }
+
 		public NativeHandle Handle { get; }
 
 		public static NativeHandle GetHandle (string name)

@@ -99,14 +99,31 @@ namespace UIKit {
 		}
 	}
 
-	public class UIScrollView : UIView { protected internal UIScrollView (NativeHandle handle) : base (handle) { } }
+	public class UIScrollView : UIView {
+		protected UIScrollView (NSObjectFlag t) : base (t) { }
+		protected internal UIScrollView (NativeHandle handle) : base (handle) { }
+	}
 	public class UITableView : UIScrollView { protected internal UITableView (NativeHandle handle) : base (handle) { } }
 	public class UICollectionView : UIScrollView { protected internal UICollectionView (NativeHandle handle) : base (handle) { } }
-	public class UITextView : UIScrollView { protected internal UITextView (NativeHandle handle) : base (handle) { } }
+	public class UITextView : UIScrollView {
+		protected UITextView (NSObjectFlag t) : base (t) { }
+		protected internal UITextView (NativeHandle handle) : base (handle) { }
+
+		public class UITextViewAppearance : UIViewAppearance {
+			protected internal UITextViewAppearance (NativeHandle handle) : base (handle) { }
+		}
+	}
 	public class UICollectionReusableView : UIView { protected internal UICollectionReusableView (NativeHandle handle) : base (handle) { } }
 	public class UICollectionViewCell : UICollectionReusableView { protected internal UICollectionViewCell (NativeHandle handle) : base (handle) { } }
 	public class UIImageView : UIView { protected internal UIImageView (NativeHandle handle) : base (handle) { } }
-	public class UILabel : UIView { protected internal UILabel (NativeHandle handle) : base (handle) { } }
+	public class UILabel : UIView {
+		protected UILabel (NSObjectFlag t) : base (t) { }
+		protected internal UILabel (NativeHandle handle) : base (handle) { }
+
+		public class UILabelAppearance : UIViewAppearance {
+			protected internal UILabelAppearance (NativeHandle handle) : base (handle) { }
+		}
+	}
 	public class UITableViewCell : UIView { protected internal UITableViewCell (NativeHandle handle) : base (handle) { } }
 	public class UIButton : UIControl { protected internal UIButton (NativeHandle handle) : base (handle) { } }
 	public class UISegmentedControl : UIControl { protected internal UISegmentedControl (NativeHandle handle) : base (handle) { } }
@@ -124,7 +141,10 @@ namespace UIKit {
 	}
 
 	public class UIActivityViewController : UIViewController { protected internal UIActivityViewController (NativeHandle handle) : base (handle) { } }
-	public class UIPageViewController : UIViewController { protected internal UIPageViewController (NativeHandle handle) : base (handle) { } }
+	public class UIPageViewController : UIViewController {
+		protected UIPageViewController (NSObjectFlag t) : base (t) { }
+		protected internal UIPageViewController (NativeHandle handle) : base (handle) { }
+	}
 
 	public class UIDocument : NSObject {
 		protected UIDocument (NSObjectFlag t) : base (t) { }
@@ -136,8 +156,14 @@ namespace UIKit {
 		protected internal UIPresentationController (NativeHandle handle) : base (handle) { }
 	}
 
-	public class UIBarItem : NSObject { protected internal UIBarItem (NativeHandle handle) : base (handle) { } }
-	public class UIBarButtonItem : UIBarItem { protected internal UIBarButtonItem (NativeHandle handle) : base (handle) { } }
+	public class UIBarItem : NSObject {
+		protected UIBarItem (NSObjectFlag t) : base (t) { }
+		protected internal UIBarItem (NativeHandle handle) : base (handle) { }
+	}
+	public class UIBarButtonItem : UIBarItem {
+		protected UIBarButtonItem (NSObjectFlag t) : base (t) { }
+		protected internal UIBarButtonItem (NativeHandle handle) : base (handle) { }
+	}
 	public class UIGestureRecognizer : NSObject { protected internal UIGestureRecognizer (NativeHandle handle) : base (handle) { } }
 	public class UILongPressGestureRecognizer : UIGestureRecognizer { protected internal UILongPressGestureRecognizer (NativeHandle handle) : base (handle) { } }
 	public class UITapGestureRecognizer : UIGestureRecognizer { protected internal UITapGestureRecognizer (NativeHandle handle) : base (handle) { } }
@@ -153,7 +179,10 @@ namespace UIKit {
 	public class UIIndirectScribbleInteraction : NSObject { protected internal UIIndirectScribbleInteraction (NativeHandle handle) : base (handle) { } }
 	public class UILayoutGuide : NSObject { protected internal UILayoutGuide (NativeHandle handle) : base (handle) { } }
 	public class UIMenuController : NSObject { protected internal UIMenuController (NativeHandle handle) : base (handle) { } }
-	public class UINavigationItem : NSObject { protected internal UINavigationItem (NativeHandle handle) : base (handle) { } }
+	public class UINavigationItem : NSObject {
+		protected UINavigationItem (NSObjectFlag t) : base (t) { }
+		protected internal UINavigationItem (NativeHandle handle) : base (handle) { }
+	}
 	public class UIPasteboard : NSObject { protected internal UIPasteboard (NativeHandle handle) : base (handle) { } }
 	public class UIPrintInteractionController : NSObject { protected internal UIPrintInteractionController (NativeHandle handle) : base (handle) { } }
 	public class UITouch : NSObject { protected internal UITouch (NativeHandle handle) : base (handle) { } }
