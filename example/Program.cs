@@ -1,4 +1,5 @@
 using System;
+using CoreFoundation;
 using ObjCRuntime;
 using UIKit;
 using ixratra;
@@ -18,7 +19,21 @@ Console.WriteLine ($"tool group: {group.Identifier}");
 var color = new PTColorPt (0.25, 0.5, 0.75, 1);
 color.SetColorantNum (4);
 
+// The view control opens a document, moves through its pages, zooms and searches its text. The
+// stand-in host has no document behind it, so the answers are the plain zero/false.
+var viewer = new PTPDFViewCtrl ();
+viewer.SetDoc (new PTPDFDoc ("/tmp/sample.pdf"));
+var moved = viewer.SetCurrentPage (2) & viewer.GotoNextPage ();
+viewer.SetZoom (1.5);
+var found = viewer.FindText ("invoice", false, true, false, false);
+Console.WriteLine ($"viewer: {viewer.PageCount} pages, moved: {moved}, zoom scale: {viewer.ZoomScale}, found: {found}");
+
 Console.WriteLine ();
 Console.WriteLine ("messages the host received:");
 foreach (var message in Host.Messages)
-	Console.WriteLine ($"  [{message.Receiver}] {message.Selector} {string.Join (", ", Array.ConvertAll (message.Arguments, a => a is IntPtr p ? "0x" + p.ToString ("x") : a))}");
+	Console.WriteLine ($"  [{message.Receiver}] {message.Selector} {string.Join (", ", Array.ConvertAll (message.Arguments, Show))}");
+
+// A native string shows as its text, any other pointer as hex.
+static object Show (object argument) => argument is IntPtr p
+	? (CFString.FromHandle (p) is string s ? $"\"{s}\"" : "0x" + p.ToString ("x"))
+	: argument;

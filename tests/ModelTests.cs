@@ -108,6 +108,7 @@ namespace Tests {
 			Host.Answer ("SetResourcesPath:", m => CoreFoundation.CFString.FromHandle ((IntPtr) m.Arguments [0]) == "/res");
 
 			PTPDFNet.Initialize (null);
+			Assert.Single (Host.Messages);
 			Assert.True (PTPDFNet.SetResourcesPath ("/res"));
 			Assert.False (PTPDFNet.SetResourcesPath ("/elsewhere"));
 

@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.InteropServices;
+using ObjCRuntime;
+
+namespace Tests {
+	// The native side, as the tests play it: objects of its own classes, and calls of the blocks
+	// the library hands it.
+	static unsafe class Native {
+		[DllImport ("/usr/lib/libobjc.dylib", EntryPoint = "objc_msgSend")]
+		static extern IntPtr IntPtr_objc_msgSend (IntPtr receiver, IntPtr selector);
+
+		// A new object of a native class, as a bare handle the library has never seen.
+		public static IntPtr Alloc (string className) =>
+			IntPtr_objc_msgSend (Class.GetHandle (className), Selector.GetHandle ("alloc"));
+
+		public static T Make<T> (string className) where T : Foundation.NSObject =>
+			Runtime.GetNSObject<T> (Alloc (className));
+
+		// Calls a one-argument block the way native code does: its invoke function, block first.
+		public static void CallBlock (object block, IntPtr argument) =>
+			((delegate* unmanaged<IntPtr, IntPtr, void>) Marshal.ReadIntPtr ((IntPtr) block)) ((IntPtr) block, argument);
+	}
+}
