@@ -27,7 +27,7 @@ namespace pdftron.PDF.Controls {
 	/// Registered under the native class name PTAnnotationReplyInputView.
 	/// </summary>
 	[Register ("PTAnnotationReplyInputView", true)]
-	public unsafe partial class PTAnnotationReplyInputView : UIView {
+	public unsafe partial class PTAnnotationReplyInputView : UIView, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTAnnotationReplyInputView");
 

@@ -27,7 +27,7 @@ namespace pdftron.PDF.Controls {
 	/// Registered under the native class name PTAnnotationReplyInputViewController.
 	/// </summary>
 	[Register ("PTAnnotationReplyInputViewController", true)]
-	public unsafe partial class PTAnnotationReplyInputViewController : UIViewController {
+	public unsafe partial class PTAnnotationReplyInputViewController : UIViewController, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTAnnotationReplyInputViewController");
 

@@ -15,7 +15,7 @@ namespace pdftron.PDF.Controls {
 	/// Registered under the native class name PTAnnotationReplyViewController.
 	/// </summary>
 	[Register ("PTAnnotationReplyViewController", true)]
-	public unsafe partial class PTAnnotationReplyViewController : UIViewController {
+	public unsafe partial class PTAnnotationReplyViewController : UIViewController, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTAnnotationReplyViewController");
 

@@ -12,7 +12,7 @@ namespace pdftron.PDF.Controls {
 	/// Registered under the native class name PTAnnotationToolbar.
 	/// </summary>
 	[Register ("PTAnnotationToolbar", true)]
-	public unsafe partial class PTAnnotationToolbar : UIToolbar {
+	public unsafe partial class PTAnnotationToolbar : UIToolbar, global::pdftron.PDF.Tools.IPTFreeHandCreateDelegate, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTAnnotationToolbar");
 

@@ -15,7 +15,7 @@ namespace pdftron.PDF.Controls {
 	/// Registered under the native class name PTAnnotationViewController.
 	/// </summary>
 	[Register ("PTAnnotationViewController", true)]
-	public unsafe partial class PTAnnotationViewController : UITableViewController {
+	public unsafe partial class PTAnnotationViewController : UITableViewController, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTAnnotationViewController");
 

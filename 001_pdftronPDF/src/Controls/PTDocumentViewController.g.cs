@@ -16,7 +16,7 @@ namespace pdftron.PDF.Controls {
 	/// Registered under the native class name PTDocumentViewController.
 	/// </summary>
 	[Register ("PTDocumentViewController", true)]
-	public unsafe partial class PTDocumentViewController : PTDocumentBaseViewController {
+	public unsafe partial class PTDocumentViewController : PTDocumentBaseViewController, global::pdftron.PDF.Controls.IPTAnnotationToolbarDelegate {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTDocumentViewController");
 

@@ -12,7 +12,7 @@ namespace pdftron.PDF.Controls {
 	/// Registered under the native class name PTDocumentViewSettingsController.
 	/// </summary>
 	[Register ("PTDocumentViewSettingsController", true)]
-	public unsafe partial class PTDocumentViewSettingsController : UITableViewController {
+	public unsafe partial class PTDocumentViewSettingsController : UITableViewController, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTDocumentViewSettingsController");
 

@@ -13,7 +13,7 @@ namespace pdftron.PDF.Controls {
 	/// Registered under the native class name PTMoreItemsViewController.
 	/// </summary>
 	[Register ("PTMoreItemsViewController", true)]
-	public unsafe partial class PTMoreItemsViewController : UITableViewController {
+	public unsafe partial class PTMoreItemsViewController : UITableViewController, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTMoreItemsViewController");
 

@@ -13,7 +13,7 @@ namespace pdftron.PDF.Controls {
 	/// Registered under the native class name PTNavigationListsViewController.
 	/// </summary>
 	[Register ("PTNavigationListsViewController", true)]
-	public unsafe partial class PTNavigationListsViewController : UIViewController {
+	public unsafe partial class PTNavigationListsViewController : UIViewController, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTNavigationListsViewController");
 

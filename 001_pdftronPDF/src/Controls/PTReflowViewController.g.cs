@@ -12,7 +12,7 @@ namespace pdftron.PDF.Controls {
 	/// Registered under the native class name PTReflowViewController.
 	/// </summary>
 	[Register ("PTReflowViewController", true)]
-	public unsafe partial class PTReflowViewController : UIViewController {
+	public unsafe partial class PTReflowViewController : UIViewController, global::pdftron.PDF.Controls.IPTReflowSettingsViewControllerDelegate, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTReflowViewController");
 

@@ -14,7 +14,7 @@ namespace pdftron.PDF.Controls {
 	/// Registered under the native class name PTSavedSignaturesViewController.
 	/// </summary>
 	[Register ("PTSavedSignaturesViewController", true)]
-	public unsafe partial class PTSavedSignaturesViewController : UITableViewController {
+	public unsafe partial class PTSavedSignaturesViewController : UITableViewController, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTSavedSignaturesViewController");
 

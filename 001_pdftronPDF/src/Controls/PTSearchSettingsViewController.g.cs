@@ -14,7 +14,7 @@ namespace pdftron.PDF.Controls {
 	/// Registered under the native class name PTSearchSettingsViewController.
 	/// </summary>
 	[Register ("PTSearchSettingsViewController", true)]
-	public unsafe partial class PTSearchSettingsViewController : UITableViewController {
+	public unsafe partial class PTSearchSettingsViewController : UITableViewController, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTSearchSettingsViewController");
 

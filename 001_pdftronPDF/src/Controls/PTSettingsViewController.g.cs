@@ -14,7 +14,7 @@ namespace pdftron.PDF.Controls {
 	/// Registered under the native class name PTSettingsViewController.
 	/// </summary>
 	[Register ("PTSettingsViewController", true)]
-	public unsafe partial class PTSettingsViewController : UITableViewController {
+	public unsafe partial class PTSettingsViewController : UITableViewController, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTSettingsViewController");
 

@@ -16,7 +16,7 @@ namespace pdftron.PDF.Controls {
 	/// Registered under the native class name PTTabbedDocumentViewController.
 	/// </summary>
 	[Register ("PTTabbedDocumentViewController", true)]
-	public unsafe partial class PTTabbedDocumentViewController : UIViewController {
+	public unsafe partial class PTTabbedDocumentViewController : UIViewController, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTTabbedDocumentViewController");
 

@@ -13,7 +13,7 @@ namespace pdftron.PDF.Controls {
 	/// Registered under the native class name PTToolGroupToolbar.
 	/// </summary>
 	[Register ("PTToolGroupToolbar", true)]
-	public unsafe partial class PTToolGroupToolbar : UIView {
+	public unsafe partial class PTToolGroupToolbar : UIView, global::pdftron.PDF.Tools.IPTOverridable, global::pdftron.PDF.Tools.IPTAnnotStyleViewControllerDelegate {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTToolGroupToolbar");
 

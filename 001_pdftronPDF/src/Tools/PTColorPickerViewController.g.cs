@@ -13,7 +13,7 @@ namespace pdftron.PDF.Tools {
 	/// Registered under the native class name PTColorPickerViewController.
 	/// </summary>
 	[Register ("PTColorPickerViewController", true)]
-	public unsafe partial class PTColorPickerViewController : UIPageViewController {
+	public unsafe partial class PTColorPickerViewController : UIPageViewController, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTColorPickerViewController");
 

@@ -11,7 +11,7 @@ namespace pdftron.PDF.Tools {
 	/// Registered under the native class name PTCountPopupViewController.
 	/// </summary>
 	[Register ("PTCountPopupViewController", true)]
-	public unsafe partial class PTCountPopupViewController : UIViewController {
+	public unsafe partial class PTCountPopupViewController : UIViewController, global::pdftron.PDF.Tools.IPTColorPickerViewControllerDelegate {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTCountPopupViewController");
 

@@ -11,7 +11,7 @@ namespace pdftron.PDF.Tools {
 	/// Registered under the native class name PTCreateRubberStampViewController.
 	/// </summary>
 	[Register ("PTCreateRubberStampViewController", true)]
-	public unsafe partial class PTCreateRubberStampViewController : UIViewController {
+	public unsafe partial class PTCreateRubberStampViewController : UIViewController, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTCreateRubberStampViewController");
 

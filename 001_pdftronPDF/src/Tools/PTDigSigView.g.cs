@@ -11,7 +11,7 @@ namespace pdftron.PDF.Tools {
 	/// Registered under the native class name PTDigSigView.
 	/// </summary>
 	[Register ("PTDigSigView", true)]
-	public unsafe partial class PTDigSigView : UIView {
+	public unsafe partial class PTDigSigView : UIView, global::pdftron.PDF.Tools.IPTFontPickerViewControllerDelegate {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTDigSigView");
 

@@ -11,7 +11,7 @@ namespace pdftron.PDF.Tools {
 	/// Registered under the native class name PTDigSigViewController.
 	/// </summary>
 	[Register ("PTDigSigViewController", true)]
-	public unsafe partial class PTDigSigViewController : UIViewController {
+	public unsafe partial class PTDigSigViewController : UIViewController, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTDigSigViewController");
 

@@ -13,7 +13,7 @@ namespace pdftron.PDF.Tools {
 	/// Registered under the native class name PTDigitalSignatureTool.
 	/// </summary>
 	[Register ("PTDigitalSignatureTool", true)]
-	public unsafe partial class PTDigitalSignatureTool : PTTool {
+	public unsafe partial class PTDigitalSignatureTool : PTTool, global::pdftron.PDF.Tools.IPTDigSigViewControllerDelegate, global::pdftron.PDF.Tools.IPTFloatingSigViewControllerDelegate, global::pdftron.PDF.Tools.IPTSignaturesManagerDelegate {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTDigitalSignatureTool");
 

@@ -11,7 +11,7 @@ namespace pdftron.PDF.Tools {
 	/// Registered under the native class name PTFreeTextView.
 	/// </summary>
 	[Register ("PTFreeTextView", true)]
-	public unsafe partial class PTFreeTextView : UITextView {
+	public unsafe partial class PTFreeTextView : UITextView, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTFreeTextView");
 

@@ -11,7 +11,7 @@ namespace pdftron.PDF.Tools {
 	/// Registered under the native class name PTMagnifierView.
 	/// </summary>
 	[Register ("PTMagnifierView", true)]
-	public unsafe partial class PTMagnifierView : UIView {
+	public unsafe partial class PTMagnifierView : UIView, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTMagnifierView");
 

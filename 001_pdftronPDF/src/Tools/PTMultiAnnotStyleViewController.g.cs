@@ -12,7 +12,7 @@ namespace pdftron.PDF.Tools {
 	/// Registered under the native class name PTMultiAnnotStyleViewController.
 	/// </summary>
 	[Register ("PTMultiAnnotStyleViewController", true)]
-	public unsafe partial class PTMultiAnnotStyleViewController : UIViewController {
+	public unsafe partial class PTMultiAnnotStyleViewController : UIViewController, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTMultiAnnotStyleViewController");
 

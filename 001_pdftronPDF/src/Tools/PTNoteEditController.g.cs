@@ -11,7 +11,7 @@ namespace pdftron.PDF.Tools {
 	/// Registered under the native class name PTNoteEditController.
 	/// </summary>
 	[Register ("PTNoteEditController", true)]
-	public unsafe partial class PTNoteEditController : UIViewController {
+	public unsafe partial class PTNoteEditController : UIViewController, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTNoteEditController");
 

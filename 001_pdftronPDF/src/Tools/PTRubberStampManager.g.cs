@@ -11,7 +11,7 @@ namespace pdftron.PDF.Tools {
 	/// Registered under the native class name PTRubberStampManager.
 	/// </summary>
 	[Register ("PTRubberStampManager", true)]
-	public unsafe partial class PTRubberStampManager : NSObject {
+	public unsafe partial class PTRubberStampManager : NSObject, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTRubberStampManager");
 

@@ -13,7 +13,7 @@ namespace pdftron.PDF.Tools {
 	/// Registered under the native class name PTSignaturesManager.
 	/// </summary>
 	[Register ("PTSignaturesManager", true)]
-	public unsafe partial class PTSignaturesManager : NSObject {
+	public unsafe partial class PTSignaturesManager : NSObject, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTSignaturesManager");
 

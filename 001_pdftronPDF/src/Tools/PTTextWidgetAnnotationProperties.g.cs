@@ -12,7 +12,7 @@ namespace pdftron.PDF.Tools {
 	/// Registered under the native class name PTTextWidgetAnnotationProperties.
 	/// </summary>
 	[Register ("PTTextWidgetAnnotationProperties", true)]
-	public unsafe partial class PTTextWidgetAnnotationProperties : PTWidgetAnnotationProperties {
+	public unsafe partial class PTTextWidgetAnnotationProperties : PTWidgetAnnotationProperties, global::pdftron.PDF.Tools.IPTRichTextAnnotationProperties {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTTextWidgetAnnotationProperties");
 

@@ -14,7 +14,7 @@ namespace pdftron.PDF.Tools {
 	/// Registered under the native class name PTTool.
 	/// </summary>
 	[Register ("PTTool", true)]
-	public unsafe partial class PTTool : UIView {
+	public unsafe partial class PTTool : UIView, global::pdftron.PDF.Tools.IPTNoteEditControllerDelegate, global::pdftron.PDF.Tools.IPTOverridable, global::pdftron.PDF.Tools.IPTToolSwitching, global::ixratra.IPTPDFViewCtrlToolDelegate {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTTool");
 

@@ -14,7 +14,7 @@ namespace pdftron.PDF.Utils {
 	/// Registered under the native class name PTAddPagesManager.
 	/// </summary>
 	[Register ("PTAddPagesManager", true)]
-	public unsafe partial class PTAddPagesManager : NSObject {
+	public unsafe partial class PTAddPagesManager : NSObject, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTAddPagesManager");
 

@@ -15,7 +15,7 @@ namespace pdftron.PDF.Utils {
 	/// Registered under the native class name PTAnnotationManager.
 	/// </summary>
 	[Register ("PTAnnotationManager", true)]
-	public unsafe partial class PTAnnotationManager : NSObject {
+	public unsafe partial class PTAnnotationManager : NSObject, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTAnnotationManager");
 

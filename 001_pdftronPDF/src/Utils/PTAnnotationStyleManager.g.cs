@@ -13,7 +13,7 @@ namespace pdftron.PDF.Utils {
 	/// Registered under the native class name PTAnnotationStyleManager.
 	/// </summary>
 	[Register ("PTAnnotationStyleManager", true)]
-	public unsafe partial class PTAnnotationStyleManager : NSObject {
+	public unsafe partial class PTAnnotationStyleManager : NSObject, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTAnnotationStyleManager");
 

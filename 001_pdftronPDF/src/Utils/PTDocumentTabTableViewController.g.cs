@@ -11,7 +11,7 @@ namespace pdftron.PDF.Utils {
 	/// Registered under the native class name PTDocumentTabTableViewController.
 	/// </summary>
 	[Register ("PTDocumentTabTableViewController", true)]
-	public unsafe partial class PTDocumentTabTableViewController : UITableViewController {
+	public unsafe partial class PTDocumentTabTableViewController : UITableViewController, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTDocumentTabTableViewController");
 

@@ -13,7 +13,7 @@ namespace pdftron.PDF.Utils {
 	/// Registered under the native class name PTUndoRedoManager.
 	/// </summary>
 	[Register ("PTUndoRedoManager", true)]
-	public unsafe partial class PTUndoRedoManager : NSObject {
+	public unsafe partial class PTUndoRedoManager : NSObject, global::pdftron.PDF.Tools.IPTOverridable {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		static readonly NativeHandle class_ptr = Class.GetHandle ("PTUndoRedoManager");
 
