@@ -1,332 +1,231 @@
-using System;
-using System.ComponentModel;
-using CoreFoundation;
-using CoreGraphics;
 using Foundation;
 using ObjCRuntime;
-using UIKit;
 
-namespace pdftron.PDF.Utils {
+namespace pdftron.PDF.Utils
+{
 	/// <summary>
-	/// Registered under the native class name Constants.
+	/// The native string constants the Utils definitions declare, each read once from the native
+	/// library and kept.
 	/// </summary>
-	[Register ("Constants", true)]
-	public unsafe partial class Constants : NSObject {
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		static readonly NativeHandle class_ptr = Class.GetHandle ("Constants");
-
-		public override NativeHandle ClassHandle { get { return class_ptr; } }
-
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		[EditorBrowsable (EditorBrowsableState.Advanced)]
-		[Export ("init")]
-		public Constants () : base (NSObjectFlag.Empty)
-		{
-			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
-			if (IsDirectBinding) {
-				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("init")), "init");
-			} else {
-				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+	public static class Constants
+	{
+		static NSString _PTAddedAnnotationsUserInfoKey;
+		[Field ("PTAddedAnnotationsUserInfoKey", "__Internal")]
+		public static NSString PTAddedAnnotationsUserInfoKey {
+			get {
+				if (_PTAddedAnnotationsUserInfoKey == null)
+					_PTAddedAnnotationsUserInfoKey = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTAddedAnnotationsUserInfoKey");
+				return _PTAddedAnnotationsUserInfoKey;
 			}
 		}
 
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		[EditorBrowsable (EditorBrowsableState.Advanced)]
-		protected Constants (NSObjectFlag t) : base (t)
-		{
-			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
-		}
-
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		[EditorBrowsable (EditorBrowsableState.Advanced)]
-		protected internal Constants (NativeHandle handle) : base (handle)
-		{
-			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
-		}
-
-		// extern NSString *const _Nonnull PTAddedAnnotationsUserInfoKey;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTAddedAnnotationsUserInfoKey {
-			[Export ("None")]
+		static NSString _PTAnnotationChangesUserInfoKey;
+		[Field ("PTAnnotationChangesUserInfoKey", "__Internal")]
+		public static NSString PTAnnotationChangesUserInfoKey {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTAnnotationChangesUserInfoKey == null)
+					_PTAnnotationChangesUserInfoKey = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTAnnotationChangesUserInfoKey");
+				return _PTAnnotationChangesUserInfoKey;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTAnnotationChangesUserInfoKey;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTAnnotationChangesUserInfoKey {
-			[Export ("None")]
+		static NSString _PTAnnotationManagerAnnotationsDidChangeNotification;
+		[Field ("PTAnnotationManagerAnnotationsDidChangeNotification", "__Internal")]
+		public static NSString PTAnnotationManagerAnnotationsDidChangeNotification {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTAnnotationManagerAnnotationsDidChangeNotification == null)
+					_PTAnnotationManagerAnnotationsDidChangeNotification = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTAnnotationManagerAnnotationsDidChangeNotification");
+				return _PTAnnotationManagerAnnotationsDidChangeNotification;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTAnnotationManagerAnnotationsDidChangeNotification;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTAnnotationManagerAnnotationsDidChangeNotification {
-			[Export ("None")]
+		static NSString _PTAnnotationManagerAnnotationsWillChangeNotification;
+		[Field ("PTAnnotationManagerAnnotationsWillChangeNotification", "__Internal")]
+		public static NSString PTAnnotationManagerAnnotationsWillChangeNotification {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTAnnotationManagerAnnotationsWillChangeNotification == null)
+					_PTAnnotationManagerAnnotationsWillChangeNotification = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTAnnotationManagerAnnotationsWillChangeNotification");
+				return _PTAnnotationManagerAnnotationsWillChangeNotification;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTAnnotationManagerAnnotationsWillChangeNotification;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTAnnotationManagerAnnotationsWillChangeNotification {
-			[Export ("None")]
+		static NSString _PTAnnotationManagerDidEndLoadingAnnotationsNotification;
+		[Field ("PTAnnotationManagerDidEndLoadingAnnotationsNotification", "__Internal")]
+		public static NSString PTAnnotationManagerDidEndLoadingAnnotationsNotification {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTAnnotationManagerDidEndLoadingAnnotationsNotification == null)
+					_PTAnnotationManagerDidEndLoadingAnnotationsNotification = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTAnnotationManagerDidEndLoadingAnnotationsNotification");
+				return _PTAnnotationManagerDidEndLoadingAnnotationsNotification;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTAnnotationManagerDidEndLoadingAnnotationsNotification;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTAnnotationManagerDidEndLoadingAnnotationsNotification {
-			[Export ("None")]
+		static NSString _PTAnnotationManagerDidLoadDocumentModel;
+		[Field ("PTAnnotationManagerDidLoadDocumentModel", "__Internal")]
+		public static NSString PTAnnotationManagerDidLoadDocumentModel {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTAnnotationManagerDidLoadDocumentModel == null)
+					_PTAnnotationManagerDidLoadDocumentModel = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTAnnotationManagerDidLoadDocumentModel");
+				return _PTAnnotationManagerDidLoadDocumentModel;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTAnnotationManagerDidLoadDocumentModel;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTAnnotationManagerDidLoadDocumentModel {
-			[Export ("None")]
+		static NSString _PTAnnotationManagerWillBeginLoadingAnnotationsNotification;
+		[Field ("PTAnnotationManagerWillBeginLoadingAnnotationsNotification", "__Internal")]
+		public static NSString PTAnnotationManagerWillBeginLoadingAnnotationsNotification {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTAnnotationManagerWillBeginLoadingAnnotationsNotification == null)
+					_PTAnnotationManagerWillBeginLoadingAnnotationsNotification = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTAnnotationManagerWillBeginLoadingAnnotationsNotification");
+				return _PTAnnotationManagerWillBeginLoadingAnnotationsNotification;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTAnnotationManagerWillBeginLoadingAnnotationsNotification;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTAnnotationManagerWillBeginLoadingAnnotationsNotification {
-			[Export ("None")]
+		static NSString _PTBookmarkManagerDidImportBookmarksNotification;
+		[Field ("PTBookmarkManagerDidImportBookmarksNotification", "__Internal")]
+		public static NSString PTBookmarkManagerDidImportBookmarksNotification {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTBookmarkManagerDidImportBookmarksNotification == null)
+					_PTBookmarkManagerDidImportBookmarksNotification = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTBookmarkManagerDidImportBookmarksNotification");
+				return _PTBookmarkManagerDidImportBookmarksNotification;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTBookmarkManagerDidImportBookmarksNotification;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTBookmarkManagerDidImportBookmarksNotification {
-			[Export ("None")]
+		static NSString _PTBookmarkManagerDocumentUserInfoKey;
+		[Field ("PTBookmarkManagerDocumentUserInfoKey", "__Internal")]
+		public static NSString PTBookmarkManagerDocumentUserInfoKey {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTBookmarkManagerDocumentUserInfoKey == null)
+					_PTBookmarkManagerDocumentUserInfoKey = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTBookmarkManagerDocumentUserInfoKey");
+				return _PTBookmarkManagerDocumentUserInfoKey;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTBookmarkManagerDocumentUserInfoKey;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTBookmarkManagerDocumentUserInfoKey {
-			[Export ("None")]
+		static NSString _PTBookmarkManagerWillImportBookmarksNotification;
+		[Field ("PTBookmarkManagerWillImportBookmarksNotification", "__Internal")]
+		public static NSString PTBookmarkManagerWillImportBookmarksNotification {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTBookmarkManagerWillImportBookmarksNotification == null)
+					_PTBookmarkManagerWillImportBookmarksNotification = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTBookmarkManagerWillImportBookmarksNotification");
+				return _PTBookmarkManagerWillImportBookmarksNotification;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTBookmarkManagerWillImportBookmarksNotification;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTBookmarkManagerWillImportBookmarksNotification {
-			[Export ("None")]
+		static NSString _PTFlattenedAnnotationsUserInfoKey;
+		[Field ("PTFlattenedAnnotationsUserInfoKey", "__Internal")]
+		public static NSString PTFlattenedAnnotationsUserInfoKey {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTFlattenedAnnotationsUserInfoKey == null)
+					_PTFlattenedAnnotationsUserInfoKey = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTFlattenedAnnotationsUserInfoKey");
+				return _PTFlattenedAnnotationsUserInfoKey;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTFlattenedAnnotationsUserInfoKey;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTFlattenedAnnotationsUserInfoKey {
-			[Export ("None")]
+		static NSString _PTModifiedAnnotationsUserInfoKey;
+		[Field ("PTModifiedAnnotationsUserInfoKey", "__Internal")]
+		public static NSString PTModifiedAnnotationsUserInfoKey {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTModifiedAnnotationsUserInfoKey == null)
+					_PTModifiedAnnotationsUserInfoKey = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTModifiedAnnotationsUserInfoKey");
+				return _PTModifiedAnnotationsUserInfoKey;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTModifiedAnnotationsUserInfoKey;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTModifiedAnnotationsUserInfoKey {
-			[Export ("None")]
+		static NSString _PTNavigationHistoryDidChangeNotification;
+		[Field ("PTNavigationHistoryDidChangeNotification", "__Internal")]
+		public static NSString PTNavigationHistoryDidChangeNotification {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTNavigationHistoryDidChangeNotification == null)
+					_PTNavigationHistoryDidChangeNotification = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTNavigationHistoryDidChangeNotification");
+				return _PTNavigationHistoryDidChangeNotification;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTNavigationHistoryDidChangeNotification;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTNavigationHistoryDidChangeNotification {
-			[Export ("None")]
+		static NSString _PTNavigationHistoryWillChangeNotification;
+		[Field ("PTNavigationHistoryWillChangeNotification", "__Internal")]
+		public static NSString PTNavigationHistoryWillChangeNotification {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTNavigationHistoryWillChangeNotification == null)
+					_PTNavigationHistoryWillChangeNotification = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTNavigationHistoryWillChangeNotification");
+				return _PTNavigationHistoryWillChangeNotification;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTNavigationHistoryWillChangeNotification;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTNavigationHistoryWillChangeNotification {
-			[Export ("None")]
+		static NSString _PTRemovedAnnotationsUserInfoKey;
+		[Field ("PTRemovedAnnotationsUserInfoKey", "__Internal")]
+		public static NSString PTRemovedAnnotationsUserInfoKey {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTRemovedAnnotationsUserInfoKey == null)
+					_PTRemovedAnnotationsUserInfoKey = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTRemovedAnnotationsUserInfoKey");
+				return _PTRemovedAnnotationsUserInfoKey;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTRemovedAnnotationsUserInfoKey;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTRemovedAnnotationsUserInfoKey {
-			[Export ("None")]
+		static NSString _PTToolGroupDidChangeNotification;
+		[Field ("PTToolGroupDidChangeNotification", "__Internal")]
+		public static NSString PTToolGroupDidChangeNotification {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTToolGroupDidChangeNotification == null)
+					_PTToolGroupDidChangeNotification = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTToolGroupDidChangeNotification");
+				return _PTToolGroupDidChangeNotification;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTToolGroupDidChangeNotification;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTToolGroupDidChangeNotification {
-			[Export ("None")]
+		static NSString _PTUndoRedoManagerDidRedoNotification;
+		[Field ("PTUndoRedoManagerDidRedoNotification", "__Internal")]
+		public static NSString PTUndoRedoManagerDidRedoNotification {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTUndoRedoManagerDidRedoNotification == null)
+					_PTUndoRedoManagerDidRedoNotification = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTUndoRedoManagerDidRedoNotification");
+				return _PTUndoRedoManagerDidRedoNotification;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTUndoRedoManagerDidRedoNotification;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTUndoRedoManagerDidRedoNotification {
-			[Export ("None")]
+		static NSString _PTUndoRedoManagerDidUndoNotification;
+		[Field ("PTUndoRedoManagerDidUndoNotification", "__Internal")]
+		public static NSString PTUndoRedoManagerDidUndoNotification {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTUndoRedoManagerDidUndoNotification == null)
+					_PTUndoRedoManagerDidUndoNotification = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTUndoRedoManagerDidUndoNotification");
+				return _PTUndoRedoManagerDidUndoNotification;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTUndoRedoManagerDidUndoNotification;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTUndoRedoManagerDidUndoNotification {
-			[Export ("None")]
+		static NSString _PTUndoRedoManagerInfoUserInfoKey;
+		[Field ("PTUndoRedoManagerInfoUserInfoKey", "__Internal")]
+		public static NSString PTUndoRedoManagerInfoUserInfoKey {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTUndoRedoManagerInfoUserInfoKey == null)
+					_PTUndoRedoManagerInfoUserInfoKey = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTUndoRedoManagerInfoUserInfoKey");
+				return _PTUndoRedoManagerInfoUserInfoKey;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTUndoRedoManagerInfoUserInfoKey;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTUndoRedoManagerInfoUserInfoKey {
-			[Export ("None")]
+		static NSString _PTUndoRedoManagerWillRedoNotification;
+		[Field ("PTUndoRedoManagerWillRedoNotification", "__Internal")]
+		public static NSString PTUndoRedoManagerWillRedoNotification {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTUndoRedoManagerWillRedoNotification == null)
+					_PTUndoRedoManagerWillRedoNotification = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTUndoRedoManagerWillRedoNotification");
+				return _PTUndoRedoManagerWillRedoNotification;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTUndoRedoManagerWillRedoNotification;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTUndoRedoManagerWillRedoNotification {
-			[Export ("None")]
+		static NSString _PTUndoRedoManagerWillUndoNotification;
+		[Field ("PTUndoRedoManagerWillUndoNotification", "__Internal")]
+		public static NSString PTUndoRedoManagerWillUndoNotification {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTUndoRedoManagerWillUndoNotification == null)
+					_PTUndoRedoManagerWillUndoNotification = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTUndoRedoManagerWillUndoNotification");
+				return _PTUndoRedoManagerWillUndoNotification;
 			}
 		}
 
-		// extern NSString *const _Nonnull PTUndoRedoManagerWillUndoNotification;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTUndoRedoManagerWillUndoNotification {
-			[Export ("None")]
+		static NSString _PTXFDFUserInfoKey;
+		[Field ("PTXFDFUserInfoKey", "__Internal")]
+		public static NSString PTXFDFUserInfoKey {
 			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
-			}
-		}
-
-		// extern NSString *const _Nonnull PTXFDFUserInfoKey;
-		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual NSString PTXFDFUserInfoKey {
-			[Export ("None")]
-			get {
-				if (IsDirectBinding) {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("None")));
-				} else {
-					return Runtime.GetNSObject<NSString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("None")));
-				}
+				if (_PTXFDFUserInfoKey == null)
+					_PTXFDFUserInfoKey = Dlfcn.GetStringConstant (Libraries.__Internal.Handle, "PTXFDFUserInfoKey");
+				return _PTXFDFUserInfoKey;
 			}
 		}
 	}
