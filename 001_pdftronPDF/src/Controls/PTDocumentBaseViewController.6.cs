@@ -506,13 +506,13 @@ namespace pdftron.PDF.Controls
 			// Selector strings are matched by exact spelling at runtime. A selector the native
 			// class does not implement fails only when the setter is called, not at build time, so
 			// this string must stay identical to the native declaration.
-			[Export("setReflowSettinsgButtonHidden:")]
+			[Export("setReflowSettingsButtonHidden:")]
 			[param: MarshalAsAttribute (global::System.Runtime.InteropServices.UnmanagedType.I1)]
 			set {
 				if (IsDirectBinding) {
-					global::ApiDefinition.Messaging.void_objc_msgSend_bool (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setReflowSettinsgButtonHidden:"), value);
+					global::ApiDefinition.Messaging.void_objc_msgSend_bool (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setReflowSettingsButtonHidden:"), value);
 				} else {
-					global::ApiDefinition.Messaging.void_objc_msgSendSuper_bool (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setReflowSettinsgButtonHidden:"), value);
+					global::ApiDefinition.Messaging.void_objc_msgSendSuper_bool (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setReflowSettingsButtonHidden:"), value);
 				}
 			}
 		}

@@ -171,13 +171,13 @@ namespace pdftron.PDF.Controls
             }
         }
 
-        public virtual NSUrl Modified {
+        public virtual bool Modified {
             [Export ("isModified")]
             get {
                 if (IsDirectBinding) {
-                    return Runtime.GetNSObject<NSUrl> (ApiDefinition.Messaging.NativeHandle_objc_msgSend (Handle, Selector.GetHandle ("isModified")));
+                    return ApiDefinition.Messaging.bool_objc_msgSend (Handle, Selector.GetHandle ("isModified"));
                 }
-                return Runtime.GetNSObject<NSUrl> (ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (SuperHandle, Selector.GetHandle ("isModified")));
+                return ApiDefinition.Messaging.bool_objc_msgSendSuper (SuperHandle, Selector.GetHandle ("isModified"));
             }
         }
 
