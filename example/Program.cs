@@ -4,6 +4,8 @@ using ObjCRuntime;
 using UIKit;
 using ixratra;
 using pdftron.PDF;
+using pdftron.PDF.Controls;
+using pdftron.PDF.Tools;
 using pdftron.PDF.Utils;
 
 // Drives a few classes of the library on the stand-in host and prints what the host received.
@@ -27,6 +29,16 @@ var moved = viewer.SetCurrentPage (2) & viewer.GotoNextPage ();
 viewer.SetZoom (1.5);
 var found = viewer.FindText ("invoice", false, true, false, false);
 Console.WriteLine ($"viewer: {viewer.PageCount} pages, moved: {moved}, zoom scale: {viewer.ZoomScale}, found: {found}");
+
+// A tool manager takes the view control's touches and switches from panning to freehand ink; a
+// document controller (the full viewer screen) opens a document.
+var tools = new PTToolManager (viewer);
+viewer.WeakToolDelegate = tools;
+tools.ChangeTool (new Class (typeof (PTPanTool)));
+var ink = tools.ChangeTool (new Class (typeof (PTFreeHandCreate)));
+var screen = new PTDocumentController ();
+screen.OpenDocumentWithPDFDoc (new PTPDFDoc ("/tmp/sample.pdf"));
+Console.WriteLine ($"tool manager installed: {viewer.WeakToolDelegate == tools}, tool after switching: {(object) ink ?? "nil"}");
 
 Console.WriteLine ();
 Console.WriteLine ("messages the host received:");

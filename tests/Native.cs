@@ -19,5 +19,22 @@ namespace Tests {
 		// Calls a one-argument block the way native code does: its invoke function, block first.
 		public static void CallBlock (object block, IntPtr argument) =>
 			((delegate* unmanaged<IntPtr, IntPtr, void>) Marshal.ReadIntPtr ((IntPtr) block)) ((IntPtr) block, argument);
+
+		public static void CallBlock (object block) =>
+			((delegate* unmanaged<IntPtr, void>) Marshal.ReadIntPtr ((IntPtr) block)) ((IntPtr) block);
+
+		public static void CallBlock (object block, IntPtr first, IntPtr second) =>
+			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, void>) Marshal.ReadIntPtr ((IntPtr) block)) ((IntPtr) block, first, second);
+
+		// Keeps a block the library lent for one call, as Block_copy does: the copy holds its own
+		// reference to what the block captured and outlives the library's stack block.
+		public static IntPtr CopyBlock (object block)
+		{
+			var context = Marshal.ReadIntPtr ((IntPtr) block, IntPtr.Size);
+			var copy = Marshal.AllocHGlobal (2 * IntPtr.Size);
+			Marshal.WriteIntPtr (copy, Marshal.ReadIntPtr ((IntPtr) block));
+			Marshal.WriteIntPtr (copy, IntPtr.Size, GCHandle.ToIntPtr (GCHandle.Alloc (GCHandle.FromIntPtr (context).Target)));
+			return copy;
+		}
 	}
 }
