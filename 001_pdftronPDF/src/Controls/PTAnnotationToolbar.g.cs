@@ -284,6 +284,73 @@ namespace pdftron.PDF.Controls {
 			}
 		}
 
+		#region AnnotationToolbarDelegate
+		#region AnnotationToolbarDidCancel
+		/// <summary>
+		/// Every event and callback in this region is backed by one internal
+		/// PTAnnotationToolbarDelegate, which EnsurePTAnnotationToolbarDelegate installs as Delegate.
+		/// </summary>
+		public event EventHandler AnnotationToolbarDidCancel
+		{
+			add {
+				EnsurePTAnnotationToolbarDelegate().annotationToolbarDidCancel += value;
+			}
+			remove {
+				EnsurePTAnnotationToolbarDelegate().annotationToolbarDidCancel -= value;
+			}
+		}
+		#endregion
+		#region ToolShouldGoBackToPan
+		public ToolShouldGoBackToPan ToolShouldGoBackToPan
+		{
+			get => EnsurePTAnnotationToolbarDelegate().toolShouldGoBackToPan;
+			set => EnsurePTAnnotationToolbarDelegate().toolShouldGoBackToPan = value;
+		}
+		#endregion
+		#region EnsurePTAnnotationToolbarDelegate
+		/// <summary>
+		/// Returns the internal delegate behind the events and callbacks above, creating and
+		/// installing it if Delegate holds anything else. An app-assigned Delegate is replaced, and
+		/// assigning Delegate afterwards drops every handler stored here.
+		/// </summary>
+		PTAnnotationToolbar._PTAnnotationToolbarDelegate EnsurePTAnnotationToolbarDelegate()
+		{
+			var d = Delegate;
+			if (d == null || !(d is PTAnnotationToolbar._PTAnnotationToolbarDelegate))
+			{
+				d = new PTAnnotationToolbar._PTAnnotationToolbarDelegate();
+				Delegate = d;
+			}
+			return (PTAnnotationToolbar._PTAnnotationToolbarDelegate) d;
+		}
+		[Register()]
+		sealed class _PTAnnotationToolbarDelegate : PTAnnotationToolbarDelegate
+		{
+			public _PTAnnotationToolbarDelegate()
+			{
+				IsDirectBinding = false;
+			}
+			[Preserve (Conditional = true)]
+			public override void AnnotationToolbarDidCancel(PTAnnotationToolbar annotationToolbar)
+			{
+				var ev = this.annotationToolbarDidCancel;
+				if (ev != null) {
+					ev (annotationToolbar, EventArgs.Empty);
+				}
+			}
+			internal EventHandler annotationToolbarDidCancel;
+			[Preserve (Conditional = true)]
+			public override bool ToolShouldGoBackToPan(PTAnnotationToolbar annotationToolbar)
+			{
+				var d = toolShouldGoBackToPan;
+				// With no callback set, the answer is true, the protocol's default.
+				return d == null || d (annotationToolbar);
+			}
+			internal ToolShouldGoBackToPan toolShouldGoBackToPan;
+		}
+		#endregion
+		#endregion
+
 		public static PTAnnotationToolbarAppearance Appearance {
 			get { return new PTAnnotationToolbarAppearance (global::ApiDefinition.Messaging.IntPtr_objc_msgSend (class_ptr, Selector.GetHandle ("appearance"))); }
 		}

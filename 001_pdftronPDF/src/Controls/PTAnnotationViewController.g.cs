@@ -432,5 +432,59 @@ namespace pdftron.PDF.Controls {
 				return Runtime.GetNSObject<PTAnnotationViewControllerConfiguration> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (class_ptr, Selector.GetHandle ("defaultConfiguration")));
 			}
 		}
+
+		#region AnnotationViewControllerDelegate
+		#region DidSelectAnnotation
+		/// <summary>
+		/// Every event and callback in this region is backed by one internal
+		/// PTAnnotationViewControllerDelegate, which EnsurePTAnnotationViewControllerDelegate
+		/// installs as Delegate.
+		/// </summary>
+		public event EventHandler<AnnotationViewControllerDidSelectAnnotationEventArgs> DidSelectAnnotation
+		{
+			add {
+				EnsurePTAnnotationViewControllerDelegate().didSelectAnnotation += value;
+			}
+			remove {
+				EnsurePTAnnotationViewControllerDelegate().didSelectAnnotation -= value;
+			}
+		}
+		#endregion
+		#region EnsurePTAnnotationViewControllerDelegate
+		/// <summary>
+		/// Returns the internal delegate behind the events and callbacks above, creating and
+		/// installing it if Delegate holds anything else. An app-assigned Delegate is replaced, and
+		/// assigning Delegate afterwards drops every handler stored here.
+		/// </summary>
+		PTAnnotationViewController._PTAnnotationViewControllerDelegate EnsurePTAnnotationViewControllerDelegate()
+		{
+			var d = Delegate;
+			if (d == null || !(d is PTAnnotationViewController._PTAnnotationViewControllerDelegate))
+			{
+				d = new PTAnnotationViewController._PTAnnotationViewControllerDelegate();
+				Delegate = d;
+			}
+			return (PTAnnotationViewController._PTAnnotationViewControllerDelegate) d;
+		}
+		[Register()]
+		sealed class _PTAnnotationViewControllerDelegate : PTAnnotationViewControllerDelegate
+		{
+			public _PTAnnotationViewControllerDelegate()
+			{
+				IsDirectBinding = false;
+			}
+			[Preserve (Conditional = true)]
+			public override void DidSelectAnnotation(PTAnnotationViewController annotationViewController, PTAnnot annotation, int pageNumber)
+			{
+				var ev = this.didSelectAnnotation;
+				if (ev != null) {
+					var args = new AnnotationViewControllerDidSelectAnnotationEventArgs (annotation, pageNumber);
+					ev (annotationViewController, args);
+				}
+			}
+			internal EventHandler<AnnotationViewControllerDidSelectAnnotationEventArgs> didSelectAnnotation;
+		}
+		#endregion
+		#endregion
 	}
 }

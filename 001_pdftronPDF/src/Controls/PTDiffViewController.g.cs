@@ -249,5 +249,80 @@ namespace pdftron.PDF.Controls {
 				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_NativeHandle_NativeHandle_NativeHandle_NativeHandle (this.SuperHandle, Selector.GetHandle ("initWithDocument:secondDocument:firstDocumentColor:secondDocumentColor:"), firstDocument__handle__, secondDocument__handle__, firstDocumentColor__handle__, secondDocumentColor__handle__), "initWithDocument:secondDocument:firstDocumentColor:secondDocumentColor:");
 			}
 		}
+
+		#region DiffViewControllerDelegate
+		#region DidCreateDiffFileAtURL
+		/// <summary>
+		/// Every event and callback in this region is backed by one internal
+		/// PTDiffViewControllerDelegate, which EnsurePTDiffViewControllerDelegate installs as
+		/// Delegate.
+		/// </summary>
+		public event EventHandler<DidCreateDiffFileEventArgs> DidCreateDiffFileAtURL
+		{
+			add {
+				EnsurePTDiffViewControllerDelegate().didCreateDiffFileAtURL += value;
+			}
+			remove {
+				EnsurePTDiffViewControllerDelegate().didCreateDiffFileAtURL -= value;
+			}
+		}
+		#endregion
+		#region DidFailToCompareDocumentsWithError
+		public event EventHandler<DidFailToCompareDocumentsEventArgs> DidFailToCompareDocumentsWithError
+		{
+			add {
+				EnsurePTDiffViewControllerDelegate().didFailToCompareDocumentsWithError += value;
+			}
+			remove {
+				EnsurePTDiffViewControllerDelegate().didFailToCompareDocumentsWithError -= value;
+			}
+		}
+		#endregion
+		#region EnsurePTDiffViewControllerDelegate
+		/// <summary>
+		/// Returns the internal delegate behind the events and callbacks above, creating and
+		/// installing it if Delegate holds anything else. An app-assigned Delegate is replaced, and
+		/// assigning Delegate afterwards drops every handler stored here.
+		/// </summary>
+		PTDiffViewController._PTDiffViewControllerDelegate EnsurePTDiffViewControllerDelegate()
+		{
+			var d = Delegate;
+			if (d == null || !(d is PTDiffViewController._PTDiffViewControllerDelegate))
+			{
+				d = new PTDiffViewController._PTDiffViewControllerDelegate();
+				Delegate = d;
+			}
+			return (PTDiffViewController._PTDiffViewControllerDelegate) d;
+		}
+		[Register()]
+		sealed class _PTDiffViewControllerDelegate : PTDiffViewControllerDelegate
+		{
+			public _PTDiffViewControllerDelegate()
+			{
+				IsDirectBinding = false;
+			}
+			[Preserve (Conditional = true)]
+			public override void DidCreateDiffFileAtURL(PTDiffViewController diffViewController, NSUrl fileURL)
+			{
+				var ev = this.didCreateDiffFileAtURL;
+				if (ev != null) {
+					var args = new DidCreateDiffFileEventArgs (fileURL);
+					ev (diffViewController, args);
+				}
+			}
+			internal EventHandler<DidCreateDiffFileEventArgs> didCreateDiffFileAtURL;
+			[Preserve (Conditional = true)]
+			public override void DidFailToCompareDocumentsWithError(PTDiffViewController diffViewController, NSError error)
+			{
+				var ev = this.didFailToCompareDocumentsWithError;
+				if (ev != null) {
+					var args = new DidFailToCompareDocumentsEventArgs (error);
+					ev (diffViewController, args);
+				}
+			}
+			internal EventHandler<DidFailToCompareDocumentsEventArgs> didFailToCompareDocumentsWithError;
+		}
+		#endregion
+		#endregion
 	}
 }

@@ -260,5 +260,207 @@ namespace pdftron.PDF.Controls {
 				global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("annotationToolbarDidCancel:"), annotationToolbar__handle__);
 			}
 		}
+
+		#region DocumentViewControllerDelegate
+		#region DestinationURLForDocumentAtURL
+		/// <summary>
+		/// Every event and callback in this region is backed by one internal
+		/// PTDocumentViewControllerDelegate, which EnsurePTDocumentViewControllerDelegate installs as
+		/// Delegate.
+		/// </summary>
+		public DocumentViewControllerDestinationURLForDocumentAtURL DestinationURLForDocumentAtURL
+		{
+			get => EnsurePTDocumentViewControllerDelegate().destinationURLForDocumentAtURL;
+			set => EnsurePTDocumentViewControllerDelegate().destinationURLForDocumentAtURL = value;
+		}
+		#endregion
+		#region DidBecomeInvalid
+		public event EventHandler DidBecomeInvalid
+		{
+			add {
+				EnsurePTDocumentViewControllerDelegate().didBecomeInvalid += value;
+			}
+			remove {
+				EnsurePTDocumentViewControllerDelegate().didBecomeInvalid -= value;
+			}
+		}
+		#endregion
+		#region DidDismissLeadingPanelViewController
+		// The protocol method shares its name with a method of PTDocumentBaseViewController,
+		// so this event hides that method on PTDocumentViewController.
+		public new event EventHandler<DocumentViewControllerDidDismissLeadingPanelViewControllerArgsEventArgs> DidDismissLeadingPanelViewController
+		{
+			add {
+				EnsurePTDocumentViewControllerDelegate().didDismissLeadingPanelViewController += value;
+			}
+			remove {
+				EnsurePTDocumentViewControllerDelegate().didDismissLeadingPanelViewController -= value;
+			}
+		}
+		#endregion
+		#region DidFailToOpenDocumentWithError
+		public event EventHandler<DocumentViewControllerDidFailToOpenDocumentWithErrorEventArgs> DidFailToOpenDocumentWithError
+		{
+			add {
+				EnsurePTDocumentViewControllerDelegate().didFailToOpenDocumentWithError += value;
+			}
+			remove {
+				EnsurePTDocumentViewControllerDelegate().didFailToOpenDocumentWithError -= value;
+			}
+		}
+		#endregion
+		#region DidOpenDocument
+		public event EventHandler DidOpenDocument
+		{
+			add {
+				EnsurePTDocumentViewControllerDelegate().didOpenDocument += value;
+			}
+			remove {
+				EnsurePTDocumentViewControllerDelegate().didOpenDocument -= value;
+			}
+		}
+		#endregion
+		#region DidShowLeadingPanelViewController
+		// The protocol method shares its name with a method of PTDocumentBaseViewController,
+		// so this event hides that method on PTDocumentViewController.
+		public new event EventHandler<DocumentViewControllerDidShowLeadingPanelViewControllerArgsEventArgs> DidShowLeadingPanelViewController
+		{
+			add {
+				EnsurePTDocumentViewControllerDelegate().didShowLeadingPanelViewController += value;
+			}
+			remove {
+				EnsurePTDocumentViewControllerDelegate().didShowLeadingPanelViewController -= value;
+			}
+		}
+		#endregion
+		#region DocumentViewControllerShouldAutomaticallyDismissSearchViewController
+		public DocumentViewControllerShouldAutomaticallyDismissSearchViewController DocumentViewControllerShouldAutomaticallyDismissSearchViewController
+		{
+			get => EnsurePTDocumentViewControllerDelegate().documentViewControllerShouldAutomaticallyDismissSearchViewController;
+			set => EnsurePTDocumentViewControllerDelegate().documentViewControllerShouldAutomaticallyDismissSearchViewController = value;
+		}
+		#endregion
+		#region ShouldDeleteCachedDocument
+		public DocumentViewControllerShouldDeleteCachedDocumentAtURL ShouldDeleteCachedDocument
+		{
+			get => EnsurePTDocumentViewControllerDelegate().shouldDeleteCachedDocument;
+			set => EnsurePTDocumentViewControllerDelegate().shouldDeleteCachedDocument = value;
+		}
+		#endregion
+		#region ShouldExportCachedDocument
+		public DocumentViewControllerShouldExportCachedDocumentAtURL ShouldExportCachedDocument
+		{
+			get => EnsurePTDocumentViewControllerDelegate().shouldExportCachedDocument;
+			set => EnsurePTDocumentViewControllerDelegate().shouldExportCachedDocument = value;
+		}
+		#endregion
+		#region EnsurePTDocumentViewControllerDelegate
+		/// <summary>
+		/// Returns the internal delegate behind the events and callbacks above, creating and
+		/// installing it if Delegate holds anything else. An app-assigned Delegate is replaced, and
+		/// assigning Delegate afterwards drops every handler stored here.
+		/// </summary>
+		PTDocumentViewController._PTDocumentViewControllerDelegate EnsurePTDocumentViewControllerDelegate()
+		{
+			var d = Delegate;
+			if (d == null || !(d is PTDocumentViewController._PTDocumentViewControllerDelegate))
+			{
+				d = new PTDocumentViewController._PTDocumentViewControllerDelegate();
+				Delegate = d;
+			}
+			return (PTDocumentViewController._PTDocumentViewControllerDelegate) d;
+		}
+		[Register()]
+		sealed class _PTDocumentViewControllerDelegate : PTDocumentViewControllerDelegate
+		{
+			public _PTDocumentViewControllerDelegate()
+			{
+				IsDirectBinding = false;
+			}
+			[Preserve (Conditional = true)]
+			public override NSUrl DestinationURLForDocumentAtURL(PTDocumentViewController documentViewController, NSUrl sourceUrl)
+			{
+				var d = destinationURLForDocumentAtURL;
+				// With no callback set, the native side receives nil.
+				if (d != null)
+					return d (documentViewController, sourceUrl);
+				return null;
+			}
+			internal DocumentViewControllerDestinationURLForDocumentAtURL destinationURLForDocumentAtURL;
+			[Preserve (Conditional = true)]
+			public override void DidBecomeInvalid(PTDocumentViewController documentViewController)
+			{
+				var ev = this.didBecomeInvalid;
+				if (ev != null) {
+					ev (documentViewController, EventArgs.Empty);
+				}
+			}
+			internal EventHandler didBecomeInvalid;
+			[Preserve (Conditional = true)]
+			public override void DidDismissLeadingPanelViewController(PTDocumentViewController documentViewController, UIViewController viewController)
+			{
+				var ev = this.didDismissLeadingPanelViewController;
+				if (ev != null) {
+					var args = new DocumentViewControllerDidDismissLeadingPanelViewControllerArgsEventArgs (viewController);
+					ev (documentViewController, args);
+				}
+			}
+			internal EventHandler<DocumentViewControllerDidDismissLeadingPanelViewControllerArgsEventArgs> didDismissLeadingPanelViewController;
+			[Preserve (Conditional = true)]
+			public override void DidFailToOpenDocumentWithError(PTDocumentViewController documentViewController, NSError error)
+			{
+				var ev = this.didFailToOpenDocumentWithError;
+				if (ev != null) {
+					var args = new DocumentViewControllerDidFailToOpenDocumentWithErrorEventArgs (error);
+					ev (documentViewController, args);
+				}
+			}
+			internal EventHandler<DocumentViewControllerDidFailToOpenDocumentWithErrorEventArgs> didFailToOpenDocumentWithError;
+			[Preserve (Conditional = true)]
+			public override void DidOpenDocument(PTDocumentViewController documentViewController)
+			{
+				var ev = this.didOpenDocument;
+				if (ev != null) {
+					ev (documentViewController, EventArgs.Empty);
+				}
+			}
+			internal EventHandler didOpenDocument;
+			[Preserve (Conditional = true)]
+			public override void DidShowLeadingPanelViewController(PTDocumentViewController documentViewController, UIViewController viewController)
+			{
+				var ev = this.didShowLeadingPanelViewController;
+				if (ev != null) {
+					var args = new DocumentViewControllerDidShowLeadingPanelViewControllerArgsEventArgs (viewController);
+					ev (documentViewController, args);
+				}
+			}
+			internal EventHandler<DocumentViewControllerDidShowLeadingPanelViewControllerArgsEventArgs> didShowLeadingPanelViewController;
+			[Preserve (Conditional = true)]
+			public override bool DocumentViewControllerShouldAutomaticallyDismissSearchViewController(PTDocumentViewController documentViewController)
+			{
+				var d = documentViewControllerShouldAutomaticallyDismissSearchViewController;
+				// With no callback set, the answer is true, the protocol's default.
+				return d == null || d (documentViewController);
+			}
+			internal DocumentViewControllerShouldAutomaticallyDismissSearchViewController documentViewControllerShouldAutomaticallyDismissSearchViewController;
+			[Preserve (Conditional = true)]
+			public override bool ShouldDeleteCachedDocument(PTDocumentViewController documentViewController, NSUrl cachedDocumentUrl)
+			{
+				var d = shouldDeleteCachedDocument;
+				// With no callback set, the answer is true, the protocol's default.
+				return d == null || d (documentViewController, cachedDocumentUrl);
+			}
+			internal DocumentViewControllerShouldDeleteCachedDocumentAtURL shouldDeleteCachedDocument;
+			[Preserve (Conditional = true)]
+			public override bool ShouldExportCachedDocument(PTDocumentViewController documentViewController, NSUrl cachedDocumentUrl)
+			{
+				var d = shouldExportCachedDocument;
+				// With no callback set, the answer is true, the protocol's default.
+				return d == null || d (documentViewController, cachedDocumentUrl);
+			}
+			internal DocumentViewControllerShouldExportCachedDocumentAtURL shouldExportCachedDocument;
+		}
+		#endregion
+		#endregion
 	}
 }

@@ -92,5 +92,158 @@ namespace pdftron.PDF.Controls {
 				__mt_WeakDelegate_var = value;
 			}
 		}
+
+		#region SettingsViewControllerDelegate
+		#region SettingsViewControllerDidRotateClockwise
+		/// <summary>
+		/// Every event and callback in this region is backed by one internal
+		/// PTSettingsViewControllerDelegate, which EnsurePTSettingsViewControllerDelegate installs as
+		/// Delegate.
+		/// </summary>
+		public event EventHandler SettingsViewControllerDidRotateClockwise
+		{
+			add {
+				EnsurePTSettingsViewControllerDelegate().settingsViewControllerDidRotateClockwise += value;
+			}
+			remove {
+				EnsurePTSettingsViewControllerDelegate().settingsViewControllerDidRotateClockwise -= value;
+			}
+		}
+		#endregion
+		#region SettingsViewControllerDidRotateCounterClockwise
+		public event EventHandler SettingsViewControllerDidRotateCounterClockwise
+		{
+			add {
+				EnsurePTSettingsViewControllerDelegate().settingsViewControllerDidRotateCounterClockwise += value;
+			}
+			remove {
+				EnsurePTSettingsViewControllerDelegate().settingsViewControllerDidRotateCounterClockwise -= value;
+			}
+		}
+		#endregion
+		#region SettingsViewControllerDidSelectThumbnails
+		public event EventHandler SettingsViewControllerDidSelectThumbnails
+		{
+			add {
+				EnsurePTSettingsViewControllerDelegate().settingsViewControllerDidSelectThumbnails += value;
+			}
+			remove {
+				EnsurePTSettingsViewControllerDelegate().settingsViewControllerDidSelectThumbnails -= value;
+			}
+		}
+		#endregion
+		#region SettingsViewControllerDidToggleNightMode
+		public event EventHandler SettingsViewControllerDidToggleNightMode
+		{
+			add {
+				EnsurePTSettingsViewControllerDelegate().settingsViewControllerDidToggleNightMode += value;
+			}
+			remove {
+				EnsurePTSettingsViewControllerDelegate().settingsViewControllerDidToggleNightMode -= value;
+			}
+		}
+		#endregion
+		#region SettingsViewControllerDidUpdateStickyToolbar
+		public event EventHandler SettingsViewControllerDidUpdateStickyToolbar
+		{
+			add {
+				EnsurePTSettingsViewControllerDelegate().settingsViewControllerDidUpdateStickyToolbar += value;
+			}
+			remove {
+				EnsurePTSettingsViewControllerDelegate().settingsViewControllerDidUpdateStickyToolbar -= value;
+			}
+		}
+		#endregion
+		#region SettingsViewControllerDidUpdateViewMode
+		public event EventHandler SettingsViewControllerDidUpdateViewMode
+		{
+			add {
+				EnsurePTSettingsViewControllerDelegate().settingsViewControllerDidUpdateViewMode += value;
+			}
+			remove {
+				EnsurePTSettingsViewControllerDelegate().settingsViewControllerDidUpdateViewMode -= value;
+			}
+		}
+		#endregion
+		#region EnsurePTSettingsViewControllerDelegate
+		/// <summary>
+		/// Returns the internal delegate behind the events and callbacks above, creating and
+		/// installing it if Delegate holds anything else. An app-assigned Delegate is replaced, and
+		/// assigning Delegate afterwards drops every handler stored here.
+		/// </summary>
+		PTSettingsViewController._PTSettingsViewControllerDelegate EnsurePTSettingsViewControllerDelegate()
+		{
+			var d = Delegate;
+			if (d == null || !(d is PTSettingsViewController._PTSettingsViewControllerDelegate))
+			{
+				d = new PTSettingsViewController._PTSettingsViewControllerDelegate();
+				Delegate = d;
+			}
+			return (PTSettingsViewController._PTSettingsViewControllerDelegate) d;
+		}
+		[Register()]
+		sealed class _PTSettingsViewControllerDelegate : PTSettingsViewControllerDelegate
+		{
+			public _PTSettingsViewControllerDelegate()
+			{
+				IsDirectBinding = false;
+			}
+			[Preserve (Conditional = true)]
+			public override void SettingsViewControllerDidRotateClockwise(PTSettingsViewController settingsViewController)
+			{
+				var ev = this.settingsViewControllerDidRotateClockwise;
+				if (ev != null) {
+					ev (settingsViewController, EventArgs.Empty);
+				}
+			}
+			internal EventHandler settingsViewControllerDidRotateClockwise;
+			[Preserve (Conditional = true)]
+			public override void SettingsViewControllerDidRotateCounterClockwise(PTSettingsViewController settingsViewController)
+			{
+				var ev = this.settingsViewControllerDidRotateCounterClockwise;
+				if (ev != null) {
+					ev (settingsViewController, EventArgs.Empty);
+				}
+			}
+			internal EventHandler settingsViewControllerDidRotateCounterClockwise;
+			[Preserve (Conditional = true)]
+			public override void SettingsViewControllerDidSelectThumbnails(PTSettingsViewController settingsViewController)
+			{
+				var ev = this.settingsViewControllerDidSelectThumbnails;
+				if (ev != null) {
+					ev (settingsViewController, EventArgs.Empty);
+				}
+			}
+			internal EventHandler settingsViewControllerDidSelectThumbnails;
+			[Preserve (Conditional = true)]
+			public override void SettingsViewControllerDidToggleNightMode(PTSettingsViewController settingsViewController)
+			{
+				var ev = this.settingsViewControllerDidToggleNightMode;
+				if (ev != null) {
+					ev (settingsViewController, EventArgs.Empty);
+				}
+			}
+			internal EventHandler settingsViewControllerDidToggleNightMode;
+			[Preserve (Conditional = true)]
+			public override void SettingsViewControllerDidUpdateStickyToolbar(PTSettingsViewController settingsViewController)
+			{
+				var ev = this.settingsViewControllerDidUpdateStickyToolbar;
+				if (ev != null) {
+					ev (settingsViewController, EventArgs.Empty);
+				}
+			}
+			internal EventHandler settingsViewControllerDidUpdateStickyToolbar;
+			[Preserve (Conditional = true)]
+			public override void SettingsViewControllerDidUpdateViewMode(PTSettingsViewController settingsViewController)
+			{
+				var ev = this.settingsViewControllerDidUpdateViewMode;
+				if (ev != null) {
+					ev (settingsViewController, EventArgs.Empty);
+				}
+			}
+			internal EventHandler settingsViewControllerDidUpdateViewMode;
+		}
+		#endregion
+		#endregion
 	}
 }

@@ -736,5 +736,352 @@ namespace pdftron.PDF.Tools {
 				}
 			}
 		}
+
+		#region AnnotStyleDelegate
+		#region BorderEffectDidChange
+		/// <summary>
+		/// Every event and callback in this region is backed by one internal PTAnnotStyleDelegate,
+		/// which EnsurePTAnnotStyleDelegate installs as Delegate.
+		/// </summary>
+		public event EventHandler<AnnotStyleBorderEffectModificationEventArgs> BorderEffectDidChange
+		{
+			add {
+				EnsurePTAnnotStyleDelegate().borderEffectDidChange += value;
+			}
+			remove {
+				EnsurePTAnnotStyleDelegate().borderEffectDidChange -= value;
+			}
+		}
+		#endregion
+		#region BorderEffectIntensityDidChange
+		public event EventHandler<AnnotStyleBorderEffectIntensityModificationEventArgs> BorderEffectIntensityDidChange
+		{
+			add {
+				EnsurePTAnnotStyleDelegate().borderEffectIntensityDidChange += value;
+			}
+			remove {
+				EnsurePTAnnotStyleDelegate().borderEffectIntensityDidChange -= value;
+			}
+		}
+		#endregion
+		#region ColorDidChange
+		public event EventHandler<AnnotStyleColorModificationEventArgs> ColorDidChange
+		{
+			add {
+				EnsurePTAnnotStyleDelegate().colorDidChange += value;
+			}
+			remove {
+				EnsurePTAnnotStyleDelegate().colorDidChange -= value;
+			}
+		}
+		#endregion
+		#region FillColorDidChange
+		public event EventHandler<AnnotStyleColorModificationEventArgs> FillColorDidChange
+		{
+			add {
+				EnsurePTAnnotStyleDelegate().fillColorDidChange += value;
+			}
+			remove {
+				EnsurePTAnnotStyleDelegate().fillColorDidChange -= value;
+			}
+		}
+		#endregion
+		#region FontNameDidChange
+		public event EventHandler<AnnotStyleFontNameModificationEventArgs> FontNameDidChange
+		{
+			add {
+				EnsurePTAnnotStyleDelegate().fontNameDidChange += value;
+			}
+			remove {
+				EnsurePTAnnotStyleDelegate().fontNameDidChange -= value;
+			}
+		}
+		#endregion
+		#region LabelDidChange
+		public event EventHandler<AnnotStyleStringModificationEventArgs> LabelDidChange
+		{
+			add {
+				EnsurePTAnnotStyleDelegate().labelDidChange += value;
+			}
+			remove {
+				EnsurePTAnnotStyleDelegate().labelDidChange -= value;
+			}
+		}
+		#endregion
+		#region LineEndStylesDidChange
+		public event EventHandler<AnnotStyleLineEndStylesModificationEventArgs> LineEndStylesDidChange
+		{
+			add {
+				EnsurePTAnnotStyleDelegate().lineEndStylesDidChange += value;
+			}
+			remove {
+				EnsurePTAnnotStyleDelegate().lineEndStylesDidChange -= value;
+			}
+		}
+		#endregion
+		#region MeasurementScaleDidChange
+		public event EventHandler<AnnotStyleScaleModificationEventArgs> MeasurementScaleDidChange
+		{
+			add {
+				EnsurePTAnnotStyleDelegate().measurementScaleDidChange += value;
+			}
+			remove {
+				EnsurePTAnnotStyleDelegate().measurementScaleDidChange -= value;
+			}
+		}
+		#endregion
+		#region OpacityDidChange
+		public event EventHandler<AnnotStyleValueModificationEventArgs> OpacityDidChange
+		{
+			add {
+				EnsurePTAnnotStyleDelegate().opacityDidChange += value;
+			}
+			remove {
+				EnsurePTAnnotStyleDelegate().opacityDidChange -= value;
+			}
+		}
+		#endregion
+		#region SnappingToggled
+		public event EventHandler<AnnotStyleSnappingModificationEventArgs> SnappingToggled
+		{
+			add {
+				EnsurePTAnnotStyleDelegate().snappingToggled += value;
+			}
+			remove {
+				EnsurePTAnnotStyleDelegate().snappingToggled -= value;
+			}
+		}
+		#endregion
+		#region StrokeColorDidChange
+		public event EventHandler<AnnotStyleColorModificationEventArgs> StrokeColorDidChange
+		{
+			add {
+				EnsurePTAnnotStyleDelegate().strokeColorDidChange += value;
+			}
+			remove {
+				EnsurePTAnnotStyleDelegate().strokeColorDidChange -= value;
+			}
+		}
+		#endregion
+		#region StrokeStyleDidChange
+		public event EventHandler<AnnotStyleStrokeStyleModificationEventArgs> StrokeStyleDidChange
+		{
+			add {
+				EnsurePTAnnotStyleDelegate().strokeStyleDidChange += value;
+			}
+			remove {
+				EnsurePTAnnotStyleDelegate().strokeStyleDidChange -= value;
+			}
+		}
+		#endregion
+		#region TextColorDidChange
+		public event EventHandler<AnnotStyleColorModificationEventArgs> TextColorDidChange
+		{
+			add {
+				EnsurePTAnnotStyleDelegate().textColorDidChange += value;
+			}
+			remove {
+				EnsurePTAnnotStyleDelegate().textColorDidChange -= value;
+			}
+		}
+		#endregion
+		#region TextSizeDidChange
+		public event EventHandler<AnnotStyleValueModificationEventArgs> TextSizeDidChange
+		{
+			add {
+				EnsurePTAnnotStyleDelegate().textSizeDidChange += value;
+			}
+			remove {
+				EnsurePTAnnotStyleDelegate().textSizeDidChange -= value;
+			}
+		}
+		#endregion
+		#region ThicknessDidChange
+		public event EventHandler<AnnotStyleValueModificationEventArgs> ThicknessDidChange
+		{
+			add {
+				EnsurePTAnnotStyleDelegate().thicknessDidChange += value;
+			}
+			remove {
+				EnsurePTAnnotStyleDelegate().thicknessDidChange -= value;
+			}
+		}
+		#endregion
+		#region EnsurePTAnnotStyleDelegate
+		/// <summary>
+		/// Returns the internal delegate behind the events and callbacks above, creating and
+		/// installing it if Delegate holds anything else. An app-assigned Delegate is replaced, and
+		/// assigning Delegate afterwards drops every handler stored here.
+		/// </summary>
+		PTAnnotStyle._PTAnnotStyleDelegate EnsurePTAnnotStyleDelegate()
+		{
+			var d = Delegate;
+			if (d == null || !(d is PTAnnotStyle._PTAnnotStyleDelegate))
+			{
+				d = new PTAnnotStyle._PTAnnotStyleDelegate();
+				Delegate = d;
+			}
+			return (PTAnnotStyle._PTAnnotStyleDelegate) d;
+		}
+		[Register()]
+		sealed class _PTAnnotStyleDelegate : PTAnnotStyleDelegate
+		{
+			public _PTAnnotStyleDelegate()
+			{
+				IsDirectBinding = false;
+			}
+			[Preserve (Conditional = true)]
+			public override void BorderEffectDidChange(PTAnnotStyle annotStyle, PTBorderEffect borderEffect)
+			{
+				var ev = this.borderEffectDidChange;
+				if (ev != null) {
+					var args = new AnnotStyleBorderEffectModificationEventArgs (borderEffect);
+					ev (annotStyle, args);
+				}
+			}
+			internal EventHandler<AnnotStyleBorderEffectModificationEventArgs> borderEffectDidChange;
+			[Preserve (Conditional = true)]
+			public override void BorderEffectIntensityDidChange(PTAnnotStyle annotStyle, double borderEffectIntensity)
+			{
+				var ev = this.borderEffectIntensityDidChange;
+				if (ev != null) {
+					var args = new AnnotStyleBorderEffectIntensityModificationEventArgs (borderEffectIntensity);
+					ev (annotStyle, args);
+				}
+			}
+			internal EventHandler<AnnotStyleBorderEffectIntensityModificationEventArgs> borderEffectIntensityDidChange;
+			[Preserve (Conditional = true)]
+			public override void ColorDidChange(PTAnnotStyle annotStyle, UIColor color)
+			{
+				var ev = this.colorDidChange;
+				if (ev != null) {
+					var args = new AnnotStyleColorModificationEventArgs (color);
+					ev (annotStyle, args);
+				}
+			}
+			internal EventHandler<AnnotStyleColorModificationEventArgs> colorDidChange;
+			[Preserve (Conditional = true)]
+			public override void FillColorDidChange(PTAnnotStyle annotStyle, UIColor fillColor)
+			{
+				var ev = this.fillColorDidChange;
+				if (ev != null) {
+					var args = new AnnotStyleColorModificationEventArgs (fillColor);
+					ev (annotStyle, args);
+				}
+			}
+			internal EventHandler<AnnotStyleColorModificationEventArgs> fillColorDidChange;
+			[Preserve (Conditional = true)]
+			public override void FontNameDidChange(PTAnnotStyle annotStyle, string fontName)
+			{
+				var ev = this.fontNameDidChange;
+				if (ev != null) {
+					var args = new AnnotStyleFontNameModificationEventArgs (fontName);
+					ev (annotStyle, args);
+				}
+			}
+			internal EventHandler<AnnotStyleFontNameModificationEventArgs> fontNameDidChange;
+			[Preserve (Conditional = true)]
+			public override void LabelDidChange(PTAnnotStyle annotStyle, string label)
+			{
+				var ev = this.labelDidChange;
+				if (ev != null) {
+					var args = new AnnotStyleStringModificationEventArgs (label);
+					ev (annotStyle, args);
+				}
+			}
+			internal EventHandler<AnnotStyleStringModificationEventArgs> labelDidChange;
+			[Preserve (Conditional = true)]
+			public override void LineEndStylesDidChange(PTAnnotStyle annotStyle, NSNumber[] lineEndStyles)
+			{
+				var ev = this.lineEndStylesDidChange;
+				if (ev != null) {
+					var args = new AnnotStyleLineEndStylesModificationEventArgs (lineEndStyles);
+					ev (annotStyle, args);
+				}
+			}
+			internal EventHandler<AnnotStyleLineEndStylesModificationEventArgs> lineEndStylesDidChange;
+			[Preserve (Conditional = true)]
+			public override void MeasurementScaleDidChange(PTAnnotStyle annotStyle, PTMeasurementScale ruler)
+			{
+				var ev = this.measurementScaleDidChange;
+				if (ev != null) {
+					var args = new AnnotStyleScaleModificationEventArgs (ruler);
+					ev (annotStyle, args);
+				}
+			}
+			internal EventHandler<AnnotStyleScaleModificationEventArgs> measurementScaleDidChange;
+			[Preserve (Conditional = true)]
+			public override void OpacityDidChange(PTAnnotStyle annotStyle, nfloat opacity)
+			{
+				var ev = this.opacityDidChange;
+				if (ev != null) {
+					var args = new AnnotStyleValueModificationEventArgs (opacity);
+					ev (annotStyle, args);
+				}
+			}
+			internal EventHandler<AnnotStyleValueModificationEventArgs> opacityDidChange;
+			[Preserve (Conditional = true)]
+			public override void SnappingToggled(PTAnnotStyle annotStyle, bool snappingEnabled)
+			{
+				var ev = this.snappingToggled;
+				if (ev != null) {
+					var args = new AnnotStyleSnappingModificationEventArgs (snappingEnabled);
+					ev (annotStyle, args);
+				}
+			}
+			internal EventHandler<AnnotStyleSnappingModificationEventArgs> snappingToggled;
+			[Preserve (Conditional = true)]
+			public override void StrokeColorDidChange(PTAnnotStyle annotStyle, UIColor strokeColor)
+			{
+				var ev = this.strokeColorDidChange;
+				if (ev != null) {
+					var args = new AnnotStyleColorModificationEventArgs (strokeColor);
+					ev (annotStyle, args);
+				}
+			}
+			internal EventHandler<AnnotStyleColorModificationEventArgs> strokeColorDidChange;
+			[Preserve (Conditional = true)]
+			public override void StrokeStyleDidChange(PTAnnotStyle annotStyle, PTStrokeStyle strokeStyle)
+			{
+				var ev = this.strokeStyleDidChange;
+				if (ev != null) {
+					var args = new AnnotStyleStrokeStyleModificationEventArgs (strokeStyle);
+					ev (annotStyle, args);
+				}
+			}
+			internal EventHandler<AnnotStyleStrokeStyleModificationEventArgs> strokeStyleDidChange;
+			[Preserve (Conditional = true)]
+			public override void TextColorDidChange(PTAnnotStyle annotStyle, UIColor textColor)
+			{
+				var ev = this.textColorDidChange;
+				if (ev != null) {
+					var args = new AnnotStyleColorModificationEventArgs (textColor);
+					ev (annotStyle, args);
+				}
+			}
+			internal EventHandler<AnnotStyleColorModificationEventArgs> textColorDidChange;
+			[Preserve (Conditional = true)]
+			public override void TextSizeDidChange(PTAnnotStyle annotStyle, nfloat textSize)
+			{
+				var ev = this.textSizeDidChange;
+				if (ev != null) {
+					var args = new AnnotStyleValueModificationEventArgs (textSize);
+					ev (annotStyle, args);
+				}
+			}
+			internal EventHandler<AnnotStyleValueModificationEventArgs> textSizeDidChange;
+			[Preserve (Conditional = true)]
+			public override void ThicknessDidChange(PTAnnotStyle annotStyle, nfloat thickness)
+			{
+				var ev = this.thicknessDidChange;
+				if (ev != null) {
+					var args = new AnnotStyleValueModificationEventArgs (thickness);
+					ev (annotStyle, args);
+				}
+			}
+			internal EventHandler<AnnotStyleValueModificationEventArgs> thicknessDidChange;
+		}
+		#endregion
+		#endregion
 	}
 }

@@ -200,6 +200,61 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		#region CountCreateDelegate
+		#region DidSelectGroupName
+		/// <summary>
+		/// Every event and callback in this region is backed by one internal PTCountCreateDelegate,
+		/// which EnsurePTCountCreateDelegate installs as Delegate.
+		/// </summary>
+		public event EventHandler<DidSelectGroupNameArgsEventArgs> DidSelectGroupName
+		{
+			add {
+				EnsurePTCountCreateDelegate().didSelectGroupName += value;
+			}
+			remove {
+				EnsurePTCountCreateDelegate().didSelectGroupName -= value;
+			}
+		}
+		#endregion
+		#region EnsurePTCountCreateDelegate
+		/// <summary>
+		/// Returns the internal delegate behind the events and callbacks above, creating and
+		/// installing it if Delegate holds anything else. An app-assigned Delegate is replaced, and
+		/// assigning Delegate afterwards drops every handler stored here.
+		/// </summary>
+		PTCountCreate._PTCountCreateDelegate EnsurePTCountCreateDelegate()
+		{
+			var d = Delegate;
+			if (d == null || !(d is PTCountCreate._PTCountCreateDelegate))
+			{
+				d = new PTCountCreate._PTCountCreateDelegate();
+				Delegate = d;
+			}
+			return (PTCountCreate._PTCountCreateDelegate) d;
+		}
+		[Register()]
+		sealed class _PTCountCreateDelegate : PTCountCreateDelegate
+		{
+			public _PTCountCreateDelegate()
+			{
+				IsDirectBinding = false;
+			}
+			[Preserve (Conditional = true)]
+			public override void DidSelectGroupName(string groupName, UIColor color)
+			{
+				var ev = this.didSelectGroupName;
+				// The native callback passes no PTCountCreate, so its first argument, the group
+				// name, goes out as the sender.
+				if (ev != null) {
+					var args = new DidSelectGroupNameArgsEventArgs (color);
+					ev (groupName, args);
+				}
+			}
+			internal EventHandler<DidSelectGroupNameArgsEventArgs> didSelectGroupName;
+		}
+		#endregion
+		#endregion
+
 		public static PTCountCreateAppearance Appearance {
 			get { return new PTCountCreateAppearance (global::ApiDefinition.Messaging.IntPtr_objc_msgSend (class_ptr, Selector.GetHandle ("appearance"))); }
 		}

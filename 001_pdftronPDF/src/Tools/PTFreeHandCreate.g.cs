@@ -187,6 +187,58 @@ namespace pdftron.PDF.Tools {
 			}
 		}
 
+		#region FreeHandCreateDelegate
+		#region StrokeAdded
+		/// <summary>
+		/// Every event and callback in this region is backed by one internal
+		/// PTFreeHandCreateDelegate, which EnsurePTFreeHandCreateDelegate installs as Delegate.
+		/// </summary>
+		public event EventHandler StrokeAdded
+		{
+			add {
+				EnsurePTFreeHandCreateDelegate().strokeAdded += value;
+			}
+			remove {
+				EnsurePTFreeHandCreateDelegate().strokeAdded -= value;
+			}
+		}
+		#endregion
+		#region EnsurePTFreeHandCreateDelegate
+		/// <summary>
+		/// Returns the internal delegate behind the events and callbacks above, creating and
+		/// installing it if Delegate holds anything else. An app-assigned Delegate is replaced, and
+		/// assigning Delegate afterwards drops every handler stored here.
+		/// </summary>
+		PTFreeHandCreate._PTFreeHandCreateDelegate EnsurePTFreeHandCreateDelegate()
+		{
+			var d = Delegate;
+			if (d == null || !(d is PTFreeHandCreate._PTFreeHandCreateDelegate))
+			{
+				d = new PTFreeHandCreate._PTFreeHandCreateDelegate();
+				Delegate = d;
+			}
+			return (PTFreeHandCreate._PTFreeHandCreateDelegate) d;
+		}
+		[Register()]
+		sealed class _PTFreeHandCreateDelegate : PTFreeHandCreateDelegate
+		{
+			public _PTFreeHandCreateDelegate()
+			{
+				IsDirectBinding = false;
+			}
+			[Preserve (Conditional = true)]
+			public override void StrokeAdded(PTFreeHandCreate freeHandCreate)
+			{
+				var ev = this.strokeAdded;
+				if (ev != null) {
+					ev (freeHandCreate, EventArgs.Empty);
+				}
+			}
+			internal EventHandler strokeAdded;
+		}
+		#endregion
+		#endregion
+
 		public static PTFreeHandCreateAppearance Appearance {
 			get { return new PTFreeHandCreateAppearance (global::ApiDefinition.Messaging.IntPtr_objc_msgSend (class_ptr, Selector.GetHandle ("appearance"))); }
 		}
