@@ -19,5 +19,8 @@ namespace Tests {
 		// Calls a one-argument block the way native code does: its invoke function, block first.
 		public static void CallBlock (object block, IntPtr argument) =>
 			((delegate* unmanaged<IntPtr, IntPtr, void>) Marshal.ReadIntPtr ((IntPtr) block)) ((IntPtr) block, argument);
+
+		public static void CallBlock (object block, IntPtr first, int second) =>
+			((delegate* unmanaged<IntPtr, IntPtr, int, void>) Marshal.ReadIntPtr ((IntPtr) block)) ((IntPtr) block, first, second);
 	}
 }
