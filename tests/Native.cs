@@ -36,5 +36,8 @@ namespace Tests {
 			Marshal.WriteIntPtr (copy, IntPtr.Size, GCHandle.ToIntPtr (GCHandle.Alloc (GCHandle.FromIntPtr (context).Target)));
 			return copy;
 		}
+
+		public static void CallBlock (object block, IntPtr first, int second) =>
+			((delegate* unmanaged<IntPtr, IntPtr, int, void>) Marshal.ReadIntPtr ((IntPtr) block)) ((IntPtr) block, first, second);
 	}
 }
