@@ -121,6 +121,38 @@ namespace Tests {
 		}
 
 		[Fact]
+		public void GeneratedEventsAndCallbacksGoThroughTheDelegateTheLibraryInstalls ()
+		{
+			var annot = new PTAnnot ();
+			var red = Native.Make<UIColor> ("UIColor");
+			var url = Native.Make<NSUrl> ("NSUrl");
+			var style = new PTAnnotStyle (annot);
+			var list = new PTAnnotationViewController (new PTAnnotationManager (ctrl));
+			var viewer = new PTDocumentViewController ();
+			UIColor changed = null;
+			AnnotationViewControllerDidSelectAnnotationEventArgs selected = null;
+			object opened = null;
+			style.ColorDidChange += (s, e) => changed = e.Color;
+			list.DidSelectAnnotation += (s, e) => selected = e;
+			viewer.DidOpenDocument += (s, e) => opened = s;
+			var viewerDelegate = (PTDocumentViewControllerDelegate) viewer.WeakDelegate;
+			// Unset, the cached document may be deleted; the app's answer wins once set.
+			var unset = viewerDelegate.ShouldDeleteCachedDocument (viewer, url);
+			viewer.ShouldDeleteCachedDocument = (v, u) => false;
+
+			((PTAnnotStyleDelegate) style.WeakDelegate).ColorDidChange (style, red);
+			((PTAnnotationViewControllerDelegate) list.WeakDelegate).DidSelectAnnotation (list, annot, 6);
+			viewerDelegate.DidOpenDocument (viewer);
+
+			Assert.Same (red, changed);
+			Assert.Equal ((annot, 6), (selected.Annotation, selected.PageNumber));
+			Assert.Same (viewer, opened);
+			Assert.True (unset);
+			Assert.False (viewerDelegate.ShouldDeleteCachedDocument (viewer, url));
+			Assert.Same (viewerDelegate, viewer.WeakDelegate);
+		}
+
+		[Fact]
 		public void NullArgumentsAreRejectedBeforeAnyMessageIsSent ()
 		{
 			var manager = new PTAnnotationManager (ctrl);
