@@ -59,6 +59,33 @@ namespace Tests {
 		}
 
 		[Fact]
+		public void NativeModelsReachTheAppThroughCompletionsAndTheDocumentModel ()
+		{
+			var manager = new PTAnnotationManager (new PTToolManager (ctrl));
+			var (document, annotation, author) = (Native.Alloc ("PTDocumentModel"), Native.Alloc ("PTAnnotationModel"), Native.Alloc ("PTAnnotationAuthorModel"));
+			// As the native manager: hand over models of its own, which answer for themselves.
+			Host.Answer ("loadDocumentModelWithCompletionHandler:", m => { Native.CallBlock (m.Arguments [0], document, IntPtr.Zero); return null; });
+			Host.Answer ("annotationModelForAnnotation:onPageNumber:withCompletionHandler:", m => { Native.CallBlock (m.Arguments [2], annotation, IntPtr.Zero); return null; });
+			Host.Answer ("documentModel", m => document);
+			Host.Answer ("filename", m => m.Receiver == document ? "native.pdf" : null);
+			Host.Answer ("author", m => m.Receiver == annotation ? author : IntPtr.Zero);
+			// The protocol views of the native objects (a mapped handle gives back its model instead).
+			var documentView = Runtime.GetINativeObject<IPTDocumentModel> (document, false);
+			var annotationView = Runtime.GetINativeObject<IPTAnnotationModel> (annotation, false);
+			(PTDocumentModel, PTAnnotationModel) handed = default;
+
+			manager.LoadDocumentModelWithCompletionHandler ((model, error) => handed.Item1 = model);
+			manager.AnnotationModelForAnnotation (new PTAnnot (), 1, (model, error) => handed.Item2 = model);
+
+			Assert.Null (Host.LastError);
+			Assert.Equal (document, (IntPtr) handed.Item1.Handle);
+			Assert.Equal (annotation, (IntPtr) handed.Item2.Handle);
+			Assert.Same (handed.Item1, manager.DocumentModel);
+			Assert.Equal ("native.pdf", documentView.Filename);
+			Assert.Equal (author, (IntPtr) annotationView.Author.Handle);
+		}
+
+		[Fact]
 		public void StylePickerReportsCommittedStylesAndAsksForValues ()
 		{
 			var tm = new PTToolManager (ctrl);

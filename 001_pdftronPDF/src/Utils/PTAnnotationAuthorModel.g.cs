@@ -61,7 +61,7 @@ namespace pdftron.PDF.Utils {
 	[Protocol]
 	[Register ("PTAnnotationAuthorModel", false)]
 	[Model]
-	public abstract class PTAnnotationAuthorModel : NSObject, IPTAnnotationAuthorModel {
+	public class PTAnnotationAuthorModel : NSObject, IPTAnnotationAuthorModel {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		[EditorBrowsable (EditorBrowsableState.Advanced)]
 		[Export ("init")]

@@ -499,7 +499,7 @@ namespace pdftron.PDF.Utils {
 	[Protocol]
 	[Register ("PTAnnotationModel", false)]
 	[Model]
-	public abstract class PTAnnotationModel : NSObject, IPTAnnotationModel {
+	public class PTAnnotationModel : NSObject, IPTAnnotationModel {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		[EditorBrowsable (EditorBrowsableState.Advanced)]
 		[Export ("init")]

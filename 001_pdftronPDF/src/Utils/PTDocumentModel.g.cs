@@ -67,7 +67,7 @@ namespace pdftron.PDF.Utils {
 	[Protocol]
 	[Register ("PTDocumentModel", false)]
 	[Model]
-	public abstract class PTDocumentModel : NSObject, IPTDocumentModel {
+	public class PTDocumentModel : NSObject, IPTDocumentModel {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		[EditorBrowsable (EditorBrowsableState.Advanced)]
 		[Export ("init")]
