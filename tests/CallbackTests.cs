@@ -112,12 +112,9 @@ namespace Tests {
 		{
 			var handler = new Refresher ();
 			var annot = new PTAnnot ();
-			NSObject stored = null;
 			// As the native side: the annotation class keeps one handler and calls it on a refresh.
-			Host.Answer ("SetRefreshAppearanceHandler:", m => stored = Runtime.GetNSObject ((IntPtr) m.Arguments [0]));
-			Host.Answer ("GetRefreshAppearanceHandler", m => stored);
 			Host.Answer ("RequestRefreshAppearance", m => {
-				(stored as IPTAnnotationRefreshAppearanceHandler)?.RefreshAppearanceForAnnotation (Runtime.GetNSObject<PTAnnot> (m.Receiver), null, null);
+				PTAnnot_RefreshAppearanceHandler.RefreshAppearanceHandler?.RefreshAppearanceForAnnotation (Runtime.GetNSObject<PTAnnot> (m.Receiver), null, null);
 				return null;
 			});
 

@@ -6,6 +6,7 @@ using UIKit;
 using Xunit;
 using ixratra;
 using pdftron.PDF;
+using pdftron.PDF.Controls;
 using pdftron.PDF.Utils;
 
 [assembly: CollectionBehavior (DisableTestParallelization = true)]
@@ -29,6 +30,22 @@ namespace Tests {
 			Assert.True (settings.JavascriptEnabled);
 			Assert.False (settings.ColorManagementEnabled);
 			Assert.Equal (PTPencilInteractionMode.System, settings.PencilInteractionMode);
+		}
+
+		[Fact]
+		public void SettersReadBackThroughTheGetterTheirPropertyDeclares ()
+		{
+			var panels = new PTPanelViewController ();
+			var panel = new PTPanelView ();
+			var ctrl = new PTPDFViewCtrl ();
+
+			panels.PanelsEnabled = true;
+			panel.ResizingEnabled = true;
+			ctrl.SetZoom (2.5);
+
+			Assert.True (panels.PanelsEnabled);
+			Assert.True (panel.ResizingEnabled);
+			Assert.Equal (2.5, ctrl.GetZoom ());
 		}
 
 		[Fact]

@@ -121,8 +121,9 @@ namespace ObjCRuntime {
 
 		// The managed signature (return type, parameter types) of the member exported under the
 		// selector: methods and accessors, properties, constructors, interface members and the
-		// static extension methods of categories. Null when none is found.
-		static (Type, Type [])? FindSignature (Type type, string selector, bool isClass)
+		// static extension methods of categories, and for a property's setter the getter selector
+		// that reads back what it stores. Null when none is found.
+		static (Type, Type [], string)? FindSignature (Type type, string selector, bool isClass)
 		{
 			const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 			var instance = isClass ? BindingFlags.Static : BindingFlags.Instance;
@@ -131,24 +132,25 @@ namespace ObjCRuntime {
 				chain.Add (t);
 			chain.AddRange (type.GetInterfaces ());
 			foreach (var t in chain) {
+				foreach (var p in t.GetProperties (all | instance)) {
+					var export = p.GetCustomAttribute<ExportAttribute> ()?.Selector;
+					var getter = p.GetMethod?.GetCustomAttribute<ExportAttribute> ()?.Selector ?? p.GetMethod?.GetCustomAttribute<BindAttribute> ()?.Selector ?? export;
+					if (getter is null)
+						continue;
+					if (getter == selector)
+						return (p.PropertyType, Type.EmptyTypes, null);
+					var setter = p.SetMethod?.GetCustomAttribute<ExportAttribute> ()?.Selector;
+					if (p.SetMethod is not null && (setter == selector || setter is null && (selector == "set" + p.Name + ":" || export is not null && selector == "set" + char.ToUpperInvariant (export [0]) + export.Substring (1) + ":")))
+						return (typeof (void), new [] { p.PropertyType }, getter);
+				}
 				foreach (var m in t.GetMethods (all | instance)) {
 					if (m.GetCustomAttributes<ExportAttribute> ().Any (e => e.Selector == selector) || m.GetCustomAttribute<BindAttribute> ()?.Selector == selector)
-						return (m.ReturnType, m.GetParameters ().Select (p => p.ParameterType).ToArray ());
-				}
-				foreach (var p in t.GetProperties (all | instance)) {
-					var export = p.GetCustomAttribute<ExportAttribute> ();
-					if (export?.Selector is null)
-						continue;
-					var getter = p.GetMethod?.GetCustomAttribute<BindAttribute> ()?.Selector ?? export.Selector;
-					if (getter == selector)
-						return (p.PropertyType, Type.EmptyTypes);
-					if (selector == "set" + char.ToUpperInvariant (export.Selector [0]) + export.Selector.Substring (1) + ":")
-						return (typeof (void), new [] { p.PropertyType });
+						return (m.ReturnType, m.GetParameters ().Select (p => p.ParameterType).ToArray (), null);
 				}
 				if (!isClass) {
 					foreach (var c in t.GetConstructors (all | BindingFlags.Instance)) {
 						if (c.GetCustomAttribute<ExportAttribute> ()?.Selector == selector)
-							return (typeof (IntPtr), c.GetParameters ().Select (p => p.ParameterType).ToArray ());
+							return (typeof (IntPtr), c.GetParameters ().Select (p => p.ParameterType).ToArray (), null);
 					}
 				}
 			}
@@ -158,7 +160,7 @@ namespace ObjCRuntime {
 						foreach (var m in t.GetMethods (BindingFlags.Public | BindingFlags.Static)) {
 							var ps = m.GetParameters ();
 							if (ps.Length > 0 && ps [0].ParameterType.IsAssignableFrom (type) && m.GetCustomAttribute<ExportAttribute> ()?.Selector == selector)
-								return (m.ReturnType, ps.Skip (1).Select (p => p.ParameterType).ToArray ());
+								return (m.ReturnType, ps.Skip (1).Select (p => p.ParameterType).ToArray (), null);
 						}
 					}
 				}
@@ -202,16 +204,17 @@ namespace ObjCRuntime {
 			public Type NativeReturn;
 			public bool Stret;
 			public bool Super;
+			public string Getter;
 		}
 
 		static IntPtr BuildImp (NativeRecord record, string selector, bool stret, bool super)
 		{
-			(Type, Type [])? signature = null;
+			(Type, Type [], string)? signature = null;
 			var type = record is null ? null : FindType (record.ClassName);
 			if (type is not null)
 				signature = FindSignature (type, selector, record.IsClass);
-			var (ret, ps) = signature ?? (typeof (IntPtr), Enumerable.Repeat (typeof (IntPtr), selector.Count (c => c == ':')).ToArray ());
-			var info = new ImpInfo { ManagedReturn = ret, Stret = stret, Super = super };
+			var (ret, ps, getter) = signature ?? (typeof (IntPtr), Enumerable.Repeat (typeof (IntPtr), selector.Count (c => c == ':')).ToArray (), null);
+			var info = new ImpInfo { ManagedReturn = ret, Stret = stret, Super = super, Getter = getter };
 			var native = new List<Type> ();
 			if (stret)
 				native.Add (typeof (IntPtr));
@@ -287,8 +290,10 @@ namespace ObjCRuntime {
 				return NativeRecord.Create (record.ClassName, false).Handle;
 			if (selector.StartsWith ("init", StringComparison.Ordinal))
 				return record.Handle;
-			if (message.Arguments.Length == 1 && selector.Length > 4 && selector.StartsWith ("set", StringComparison.Ordinal) && char.IsUpper (selector [3]) && selector.EndsWith (":", StringComparison.Ordinal)) {
-				lock (record.Properties) record.Properties [Key (selector.Substring (3, selector.Length - 4))] = message.Arguments [0];
+			// A setter stores for its property's getter; a capitalised SetX: for GetX.
+			if (message.Arguments.Length == 1 && selector.Length > 4 && (selector.StartsWith ("set", StringComparison.Ordinal) || selector.StartsWith ("Set", StringComparison.Ordinal)) && char.IsUpper (selector [3]) && selector.EndsWith (":", StringComparison.Ordinal)) {
+				var name = selector.Substring (3, selector.Length - 4);
+				lock (record.Properties) record.Properties [info.Getter ?? (selector [0] == 'S' ? "Get" + name : Key (name))] = message.Arguments [0];
 				return null;
 			}
 			if (message.Arguments.Length > 0)
