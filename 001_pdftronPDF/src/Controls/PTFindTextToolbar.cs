@@ -245,9 +245,8 @@ namespace pdftron.PDF.Controls
 
 		public static PTFindTextToolbarAppearance GetAppearance<T> (UITraitCollection traits, params Type [] containers) where T : PTFindTextToolbar
 		{
-			// This overload passes only the containers to UIAppearance; the traits argument is not
-			// forwarded.
-			return new PTFindTextToolbarAppearance (UIAppearance.GetAppearance (Class.GetHandle (typeof (T)), containers));
+			// This overload passes both the traits and the containers to UIAppearance.
+			return new PTFindTextToolbarAppearance (UIAppearance.GetAppearance (Class.GetHandle (typeof (T)), traits, containers));
 		}
 
 		public class PTFindTextToolbarAppearance : UIToolbar.UIToolbarAppearance
