@@ -145,9 +145,8 @@ namespace pdftron.PDF.Controls
 
 		public static PTGrabberViewAppearance GetAppearance<T> (UITraitCollection traits, params Type [] containers) where T : PTGrabberView
 		{
-			// As in the toolbar, the traits argument is not forwarded here; only the containers
-			// reach UIAppearance.
-			return new PTGrabberViewAppearance (UIAppearance.GetAppearance (Class.GetHandle (typeof (T)), containers));
+			// Both the traits and the containers reach UIAppearance.
+			return new PTGrabberViewAppearance (UIAppearance.GetAppearance (Class.GetHandle (typeof (T)), traits, containers));
 		}
 
 		public class PTGrabberViewAppearance : UIView.UIViewAppearance
