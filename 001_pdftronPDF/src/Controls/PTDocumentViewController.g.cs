@@ -53,12 +53,12 @@ namespace pdftron.PDF.Controls {
 		// -(void)setFreehandButtonHidden:(BOOL)freehandButtonHidden;
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual bool FreehandButtonHidden {
-			[Export ("isFreehandButtonHidden")]
+			[Export ("freehandButtonHidden")]
 			get {
 				if (IsDirectBinding) {
-					return global::ApiDefinition.Messaging.bool_objc_msgSend (this.Handle, Selector.GetHandle ("isFreehandButtonHidden"));
+					return global::ApiDefinition.Messaging.bool_objc_msgSend (this.Handle, Selector.GetHandle ("freehandButtonHidden"));
 				} else {
-					return global::ApiDefinition.Messaging.bool_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("isFreehandButtonHidden"));
+					return global::ApiDefinition.Messaging.bool_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("freehandButtonHidden"));
 				}
 			}
 			[Export ("setFreehandButtonHidden:")]

@@ -18,7 +18,7 @@ namespace pdftron.PDF.Controls
 		// -(BOOL)freehandButtonHidden __attribute__((warn_unused_result("")));
 		// -(void)setFreehandButtonHidden:(BOOL)freehandButtonHidden;
 		[Export ("freehandButtonHidden")]
-		bool FreehandButtonHidden { [Bind ("isFreehandButtonHidden")] get; set; }
+		bool FreehandButtonHidden { get; set; }
 
 		// @property (readonly, strong, nonatomic) UIBarButtonItem * _Null_unspecified redoButtonItem;
 		[NullAllowed, Export ("redoButtonItem", ArgumentSemantic.Strong)]
