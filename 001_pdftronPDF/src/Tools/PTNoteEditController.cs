@@ -67,7 +67,7 @@ namespace pdftron.PDF.Tools {
 
         // @property (nonatomic, getter = isStyleButtonHidden) BOOL styleButtonHidden;
         [Export ("styleButtonHidden")]
-        bool StyleButtonHidden { get; set; }
+        bool StyleButtonHidden { [Bind ("isStyleButtonHidden")] get; set; }
 
         // @property (nonatomic, strong) UIBarButtonItem * _Nonnull styleButtonItem;
         [Export ("styleButtonItem", ArgumentSemantic.Strong)]

@@ -253,12 +253,12 @@ namespace pdftron.PDF.Tools {
 		// @property (nonatomic, getter = isStyleButtonHidden) BOOL styleButtonHidden;
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual bool StyleButtonHidden {
-			[Export ("styleButtonHidden")]
+			[Export ("isStyleButtonHidden")]
 			get {
 				if (IsDirectBinding) {
-					return global::ApiDefinition.Messaging.bool_objc_msgSend (this.Handle, Selector.GetHandle ("styleButtonHidden"));
+					return global::ApiDefinition.Messaging.bool_objc_msgSend (this.Handle, Selector.GetHandle ("isStyleButtonHidden"));
 				} else {
-					return global::ApiDefinition.Messaging.bool_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("styleButtonHidden"));
+					return global::ApiDefinition.Messaging.bool_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("isStyleButtonHidden"));
 				}
 			}
 			[Export ("setStyleButtonHidden:")]
