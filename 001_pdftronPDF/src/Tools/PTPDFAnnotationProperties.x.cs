@@ -18,7 +18,7 @@ namespace pdftron.PDF.Tools {
 			var annotationHandle = annotation.GetNonNullHandle (nameof (annotation));
 			// Stays zero unless the native side reports an error, so outError is null on success.
 			var outError_ptr = NativeHandle.Zero;
-			bool __result = global::ApiDefinition.Messaging.bool_objc_msgSend_NativeHandle_ref_NativeHandle (This.Handle, Selector.GetHandle ("configureWithAnnotation:error:"), annotationHandle, ref outError_ptr);
+			bool __result = global::ApiDefinition.Messaging.bool_objc_msgSendSuper_NativeHandle_ref_NativeHandle (This.SuperHandle, Selector.GetHandle ("configureWithAnnotation:error:"), annotationHandle, ref outError_ptr);
 			// Wraps the returned error pointer only after the call, since the native method fills
 			// it in.
 			outError = Runtime.GetNSObject<NSError> (outError_ptr);

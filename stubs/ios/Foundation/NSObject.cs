@@ -31,7 +31,7 @@ namespace Foundation {
 		public NativeHandle Handle => handle;
 
 		// The stand-in host tells a super send by the entry point, so the handle serves for both.
-		protected internal NativeHandle SuperHandle => handle;
+		public NativeHandle SuperHandle => handle;
 
 		protected internal bool IsDirectBinding { get; set; }
 
