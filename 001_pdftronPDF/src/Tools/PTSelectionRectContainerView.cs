@@ -1016,7 +1016,7 @@ namespace pdftron.PDF.Tools
         public static PTSelectionRectContainerViewAppearance GetAppearance<T> (UITraitCollection? traits, params Type [] containers)
             where T : PTSelectionRectContainerView
         {
-            return new PTSelectionRectContainerViewAppearance (UIAppearance.GetAppearance (Class.GetHandle (typeof (T)), containers));
+            return new PTSelectionRectContainerViewAppearance (UIAppearance.GetAppearance (Class.GetHandle (typeof (T)), traits, containers));
         }
 
         /// <summary>
