@@ -156,7 +156,7 @@ namespace pdftron.PDF.Tools {
 
 		public new static PTTextMarkupEditToolAppearance GetAppearance<T> (UITraitCollection traits, params Type[] containers) where T : PTTextMarkupEditTool
 		{
-			return new PTTextMarkupEditToolAppearance (UIAppearance.GetAppearance (Class.GetHandle (typeof (T)), containers));
+			return new PTTextMarkupEditToolAppearance (UIAppearance.GetAppearance (Class.GetHandle (typeof (T)), traits, containers));
 		}
 
 		/// <summary>
