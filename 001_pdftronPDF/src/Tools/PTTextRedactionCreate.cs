@@ -98,7 +98,7 @@ namespace pdftron.PDF.Tools {
 
 		public new static PTTextRedactionCreateAppearance GetAppearance<T> (UITraitCollection traits, params Type[] containers) where T : PTTextRedactionCreate
 		{
-			return new PTTextRedactionCreateAppearance (UIAppearance.GetAppearance (Class.GetHandle (typeof (T)), containers));
+			return new PTTextRedactionCreateAppearance (UIAppearance.GetAppearance (Class.GetHandle (typeof (T)), traits, containers));
 		}
 
 		/// <summary>
