@@ -83,6 +83,7 @@ namespace pdftron.PDF.Tools {
 		string LocalizedName { get; }
 
 		// @property (nonatomic, strong, nullable, class) Class defaultClass;
+		[Static]
 		[Export ("defaultClass", ArgumentSemantic.Assign)]
 		Class DefaultClass { get; set; }
 
@@ -188,11 +189,11 @@ namespace pdftron.PDF.Tools {
 
 		// -(void)ConvertScreenPtToPagePtX:(float * _Nonnull)x Y:(float * _Nonnull)y PageNumber:(int)pageNumber;
 		[Export ("ConvertScreenPtToPagePtX:Y:PageNumber:")]
-		void ConvertScreenPtToPagePtX  (out nfloat x, out nfloat y, int pageNumber);
+		void ConvertScreenPtToPagePtX  (out float x, out float y, int pageNumber);
 
 		// -(void)ConvertPagePtToScreenPtX:(float * _Nonnull)x Y:(float * _Nonnull)y PageNumber:(int)pageNumber;
 		[Export ("ConvertPagePtToScreenPtX:Y:PageNumber:")]
-		void ConvertPagePtToScreenPtX  (out nfloat x, out nfloat y, int pageNumber);
+		void ConvertPagePtToScreenPtX  (out float x, out float y, int pageNumber);
 
 		// -(CGPoint)convertScreenPtToPagePt:(CGPoint)screenPoint onPageNumber:(int)pageNumber;
 		[Export ("convertScreenPtToPagePt:onPageNumber:")]

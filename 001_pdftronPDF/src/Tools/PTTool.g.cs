@@ -339,33 +339,23 @@ namespace pdftron.PDF.Tools {
 		}
 
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		object __mt_DefaultClass_var;
+		static object __mt_DefaultClass_var_static;
 
 		// @property (nonatomic, strong, nullable, class) Class defaultClass;
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual Class DefaultClass {
+		public static Class DefaultClass {
 			[Export ("defaultClass", ArgumentSemantic.Assign)]
 			get {
 				Class ret;
-				if (IsDirectBinding) {
-					ret = new Class (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("defaultClass")));
-				} else {
-					ret = new Class (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("defaultClass")));
-				}
-				MarkDirty ();
-				__mt_DefaultClass_var = ret;
+				ret = new Class (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (class_ptr, Selector.GetHandle ("defaultClass")));
+				__mt_DefaultClass_var_static = ret;
 				return ret;
 			}
 			[Export ("setDefaultClass:", ArgumentSemantic.Assign)]
 			set {
 				var value__handle__ = value.GetNonNullHandle (nameof (value));
-				if (IsDirectBinding) {
-					global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setDefaultClass:"), value__handle__);
-				} else {
-					global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setDefaultClass:"), value__handle__);
-				}
-				MarkDirty ();
-				__mt_DefaultClass_var = value;
+				global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (class_ptr, Selector.GetHandle ("setDefaultClass:"), value__handle__);
+				__mt_DefaultClass_var_static = value;
 			}
 		}
 
@@ -775,10 +765,10 @@ namespace pdftron.PDF.Tools {
 		// -(void)ConvertScreenPtToPagePtX:(float * _Nonnull)x Y:(float * _Nonnull)y PageNumber:(int)pageNumber;
 		[Export ("ConvertScreenPtToPagePtX:Y:PageNumber:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual void ConvertScreenPtToPagePtX (out nfloat x, out nfloat y, int pageNumber)
+		public virtual void ConvertScreenPtToPagePtX (out float x, out float y, int pageNumber)
 		{
-			nfloat xValue = default;
-			nfloat yValue = default;
+			float xValue = default;
+			float yValue = default;
 			if (IsDirectBinding) {
 				global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_int (this.Handle, Selector.GetHandle ("ConvertScreenPtToPagePtX:Y:PageNumber:"), (IntPtr) (&xValue), (IntPtr) (&yValue), pageNumber);
 			} else {
@@ -791,10 +781,10 @@ namespace pdftron.PDF.Tools {
 		// -(void)ConvertPagePtToScreenPtX:(float * _Nonnull)x Y:(float * _Nonnull)y PageNumber:(int)pageNumber;
 		[Export ("ConvertPagePtToScreenPtX:Y:PageNumber:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual void ConvertPagePtToScreenPtX (out nfloat x, out nfloat y, int pageNumber)
+		public virtual void ConvertPagePtToScreenPtX (out float x, out float y, int pageNumber)
 		{
-			nfloat xValue = default;
-			nfloat yValue = default;
+			float xValue = default;
+			float yValue = default;
 			if (IsDirectBinding) {
 				global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_int (this.Handle, Selector.GetHandle ("ConvertPagePtToScreenPtX:Y:PageNumber:"), (IntPtr) (&xValue), (IntPtr) (&yValue), pageNumber);
 			} else {
