@@ -86,17 +86,20 @@ namespace pdftron.PDF.Controls {
 		[BindingImplAttribute (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual NSObject Copy (NSZone zone)
 		{
-			// Only the null check matters here. The result is discarded and zone.Handle is read
-			// again below.
-			zone.GetNonNullHandle ("zone");
+			var zone__handle__ = zone.GetHandle ();
+			NSObject ret;
 			if (IsDirectBinding) {
 				// GetNSObject returns the managed peer for the handle, creating one when none
 				// exists yet. The result is typed as NSObject, so callers cast it to
 				// PTDocumentViewSettings.
-				return global::ObjCRuntime.Runtime.GetNSObject (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_NativeHandle (this.Handle, global::ObjCRuntime.Selector.GetHandle ("copyWithZone:"), zone.Handle));
+				ret = global::ObjCRuntime.Runtime.GetNSObject (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_NativeHandle (this.Handle, global::ObjCRuntime.Selector.GetHandle ("copyWithZone:"), zone__handle__));
 			} else {
-				return global::ObjCRuntime.Runtime.GetNSObject (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper_NativeHandle (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("copyWithZone:"), zone.Handle));
+				ret = global::ObjCRuntime.Runtime.GetNSObject (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper_NativeHandle (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("copyWithZone:"), zone__handle__));
 			}
+			// The copy comes back owned by the caller; the managed peer keeps its own reference.
+			if (ret is not null)
+				ret.DangerousRelease ();
+			return ret;
 		}
 
 		[Preserve (Conditional = true)]

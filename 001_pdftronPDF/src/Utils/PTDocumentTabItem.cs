@@ -109,12 +109,16 @@ namespace pdftron.PDF.Utils {
 		[Foundation.PreserveAttribute (Conditional=true)]
 		public virtual Foundation.NSObject Copy (Foundation.NSZone zone)
 		{
-			zone.GetNonNullHandle (nameof (zone));
+			ObjCRuntime.NativeHandle nszone = zone.GetHandle ();
+			Foundation.NSObject ret;
 			if (IsDirectBinding) {
-				return ObjCRuntime.Runtime.GetNSObject (ApiDefinition.Messaging.NativeHandle_objc_msgSend_NativeHandle (this.Handle, ObjCRuntime.Selector.GetHandle ("copyWithZone:"), zone.Handle));
+				ret = ObjCRuntime.Runtime.GetNSObject (ApiDefinition.Messaging.NativeHandle_objc_msgSend_NativeHandle (this.Handle, ObjCRuntime.Selector.GetHandle ("copyWithZone:"), nszone));
 			} else {
-				return ObjCRuntime.Runtime.GetNSObject (ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper_NativeHandle (this.SuperHandle, ObjCRuntime.Selector.GetHandle ("copyWithZone:"), zone.Handle));
+				ret = ObjCRuntime.Runtime.GetNSObject (ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper_NativeHandle (this.SuperHandle, ObjCRuntime.Selector.GetHandle ("copyWithZone:"), nszone));
 			}
+			if (ret is not null)
+				ret.DangerousRelease ();
+			return ret;
 		}
 		
 		[Foundation.ExportAttribute ("encodeWithCoder:")]

@@ -35,6 +35,12 @@ namespace Foundation {
 
 		protected internal bool IsDirectBinding { get; set; }
 
+		// Gives up one reference: sends release to the host, which keeps no count.
+		public unsafe void DangerousRelease ()
+		{
+			((delegate* unmanaged<IntPtr, IntPtr, void>) System.Runtime.InteropServices.NativeLibrary.GetExport (Runtime.Library, "objc_msgSend")) (handle, Selector.GetHandle ("release"));
+		}
+
 		protected void InitializeHandle (NativeHandle handle, string initSelector)
 		{
 			if (handle == NativeHandle.Zero)
