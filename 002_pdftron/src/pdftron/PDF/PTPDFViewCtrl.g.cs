@@ -1003,7 +1003,7 @@ namespace pdftron.PDF {
 		}
 
 		// -(void)openUrlAsync:(NSString*)url withPDFPassword:(NSString*)password;
-		[Export ("OpenUrlAsync:WithPDFPassword:")]
+		[Export ("openUrlAsync:withPDFPassword:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual void OpenUrlAsync (string url, string password)
 		{
@@ -1014,16 +1014,16 @@ namespace pdftron.PDF {
 			var nsurl = CFString.CreateNative (url);
 			var nspassword = CFString.CreateNative (password);
 			if (IsDirectBinding) {
-				global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_NativeHandle (this.Handle, Selector.GetHandle ("OpenUrlAsync:WithPDFPassword:"), nsurl, nspassword);
+				global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_NativeHandle (this.Handle, Selector.GetHandle ("openUrlAsync:withPDFPassword:"), nsurl, nspassword);
 			} else {
-				global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle_NativeHandle (this.SuperHandle, Selector.GetHandle ("OpenUrlAsync:WithPDFPassword:"), nsurl, nspassword);
+				global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle_NativeHandle (this.SuperHandle, Selector.GetHandle ("openUrlAsync:withPDFPassword:"), nsurl, nspassword);
 			}
 			CFString.ReleaseNative (nsurl);
 			CFString.ReleaseNative (nspassword);
 		}
 
 		// -(void)openUrlAsync:(NSString*)url withPDFPassword:(NSString*)password withCacheFile:(NSString*)fullPath;
-		[Export ("OpenUrlAsync:WithPDFPassword:WithCacheFile:")]
+		[Export ("openUrlAsync:withPDFPassword:withCacheFile:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual void OpenUrlAsync (string url, string password, string fullPath)
 		{
@@ -1037,9 +1037,9 @@ namespace pdftron.PDF {
 			var nspassword = CFString.CreateNative (password);
 			var nsfullPath = CFString.CreateNative (fullPath);
 			if (IsDirectBinding) {
-				global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_NativeHandle_NativeHandle (this.Handle, Selector.GetHandle ("OpenUrlAsync:WithPDFPassword:WithCacheFile:"), nsurl, nspassword, nsfullPath);
+				global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_NativeHandle_NativeHandle (this.Handle, Selector.GetHandle ("openUrlAsync:withPDFPassword:withCacheFile:"), nsurl, nspassword, nsfullPath);
 			} else {
-				global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle_NativeHandle_NativeHandle (this.SuperHandle, Selector.GetHandle ("OpenUrlAsync:WithPDFPassword:WithCacheFile:"), nsurl, nspassword, nsfullPath);
+				global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle_NativeHandle_NativeHandle (this.SuperHandle, Selector.GetHandle ("openUrlAsync:withPDFPassword:withCacheFile:"), nsurl, nspassword, nsfullPath);
 			}
 			CFString.ReleaseNative (nsurl);
 			CFString.ReleaseNative (nspassword);
@@ -1047,7 +1047,7 @@ namespace pdftron.PDF {
 		}
 
 		// -(void)openUrlAsync:(NSString*)url withPDFPassword:(NSString*)password withCacheFile:(NSString*)fullPath withOptions:(PTHTTPRequestOptions*)options;
-		[Export ("OpenUrlAsync:WithPDFPassword:WithCacheFile:WithOptions:")]
+		[Export ("openUrlAsync:withPDFPassword:withCacheFile:withOptions:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual void OpenUrlAsync (string url, string password, string fullPath, PTHTTPRequestOptions options)
 		{
@@ -1062,9 +1062,9 @@ namespace pdftron.PDF {
 			var nspassword = CFString.CreateNative (password);
 			var nsfullPath = CFString.CreateNative (fullPath);
 			if (IsDirectBinding) {
-				global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_NativeHandle_NativeHandle_NativeHandle (this.Handle, Selector.GetHandle ("OpenUrlAsync:WithPDFPassword:WithCacheFile:WithOptions:"), nsurl, nspassword, nsfullPath, options__handle__);
+				global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_NativeHandle_NativeHandle_NativeHandle (this.Handle, Selector.GetHandle ("openUrlAsync:withPDFPassword:withCacheFile:withOptions:"), nsurl, nspassword, nsfullPath, options__handle__);
 			} else {
-				global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle_NativeHandle_NativeHandle_NativeHandle (this.SuperHandle, Selector.GetHandle ("OpenUrlAsync:WithPDFPassword:WithCacheFile:WithOptions:"), nsurl, nspassword, nsfullPath, options__handle__);
+				global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle_NativeHandle_NativeHandle_NativeHandle (this.SuperHandle, Selector.GetHandle ("openUrlAsync:withPDFPassword:withCacheFile:withOptions:"), nsurl, nspassword, nsfullPath, options__handle__);
 			}
 			CFString.ReleaseNative (nsurl);
 			CFString.ReleaseNative (nspassword);

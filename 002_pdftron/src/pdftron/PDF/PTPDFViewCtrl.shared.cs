@@ -7,15 +7,15 @@ using ixratra;
 namespace pdftron.PDF {
 	public partial interface PTPDFViewCtrl : IUIPrintInteractionControllerDelegate, IUIScrollViewDelegate, IUIGestureRecognizerDelegate {
 		// -(void)openUrlAsync:(NSString*)url withPDFPassword:(NSString*)password;
-		[Export ("OpenUrlAsync:WithPDFPassword:")]
+		[Export ("openUrlAsync:withPDFPassword:")]
 		void OpenUrlAsync (string url, string password);
 
 		// -(void)openUrlAsync:(NSString*)url withPDFPassword:(NSString*)password withCacheFile:(NSString*)fullPath;
-		[Export ("OpenUrlAsync:WithPDFPassword:WithCacheFile:")]
+		[Export ("openUrlAsync:withPDFPassword:withCacheFile:")]
 		void OpenUrlAsync (string url, string password, string fullPath);
 
 		// -(void)openUrlAsync:(NSString*)url withPDFPassword:(NSString*)password withCacheFile:(NSString*)fullPath withOptions:(PTHTTPRequestOptions*)options;
-		[Export ("OpenUrlAsync:WithPDFPassword:WithCacheFile:WithOptions:")]
+		[Export ("openUrlAsync:withPDFPassword:withCacheFile:withOptions:")]
 		void OpenUrlAsync (string url, string password, string fullPath, PTHTTPRequestOptions options);
 
 		// -(CGRect)PDFRectPage2CGRectScreen:(PTPDFRect*)pdfRect PageNumber:(int)pageNumber;
