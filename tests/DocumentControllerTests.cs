@@ -102,6 +102,13 @@ namespace Tests {
 			Assert.Same (viewer, made);
 			Assert.Same (viewer, adding.DocumentViewController);
 			Assert.Equal ((nuint) 2, removing.Index);
+
+			// A tab's item copies with no zone, as copy does, and gives up the reference the copy came with.
+			var duplicate = Native.Alloc ("PTDocumentTabItem");
+			Host.Answer ("copyWithZone:", m => duplicate);
+			var copied = new PTDocumentTabItem ().Copy (null);
+			Assert.Equal (duplicate, (IntPtr) copied.Handle);
+			Assert.Equal (duplicate, (IntPtr) Host.Received ("release").Single ().Receiver);
 		}
 
 		[Fact]

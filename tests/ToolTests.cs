@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Runtime.InteropServices;
 using Foundation;
 using ObjCRuntime;
 using UIKit;
@@ -88,6 +89,18 @@ namespace Tests {
 			Assert.Equal (new object [] { (IntPtr) a.Handle, 3u, (byte) 0 }, Host.Messages [1].Arguments);
 			Assert.Equal (new object [] { 0.5 }, Host.Messages [3].Arguments);
 			Assert.Equal ((IntPtr) tm.Handle, Host.Messages [5].Arguments [0]);
+
+			// As the native tool: a screen point becomes a page point written as two floats.
+			Host.Answer ("ConvertScreenPtToPagePtX:Y:PageNumber:", m => {
+				Marshal.WriteInt32 ((IntPtr) m.Arguments [0], BitConverter.SingleToInt32Bits (72.5f));
+				Marshal.WriteInt32 ((IntPtr) m.Arguments [1], BitConverter.SingleToInt32Bits (144f));
+				return null;
+			});
+			tool.ConvertScreenPtToPagePtX (out var x, out var y, 3);
+			Assert.Equal ((72.5f, 144f), (x, y));
+			// The properties' subclassing hook runs the base implementation, not an override.
+			new PTPDFAnnotationProperties ().ConfigureWithAnnotation (a, out _);
+			Assert.True (Host.Received ("configureWithAnnotation:error:").Single ().Super);
 		}
 
 		[Fact]

@@ -57,6 +57,11 @@ namespace Tests {
 			Assert.Equal (new [] { "SetDoc:", "GetPageCount", "SetCurrentPage:", "SetCurrentPage:", "GotoNextPage", "GotoPreviousPage" },
 				Host.Messages.Select (m => m.Selector));
 			Assert.Equal ((IntPtr) doc.Handle, Host.Received ("SetDoc:").Single ().Arguments [0]);
+
+			// A document on a server opens under the viewer's own selector.
+			ctrl.OpenUrlAsync ("https://localhost/report.pdf", "secret");
+			var open = Host.Received ("openUrlAsync:withPDFPassword:").Single ();
+			Assert.Equal (("https://localhost/report.pdf", "secret"), (CFString.FromHandle ((IntPtr) open.Arguments [0]), CFString.FromHandle ((IntPtr) open.Arguments [1])));
 		}
 
 		[Fact]
