@@ -12,7 +12,7 @@ namespace pdftron.PDF
 	{
 		/// <summary>
 		/// Private delegate subclass that turns each native callback into a .NET event. Each field
-		/// (declared in PTPDFViewCtrl.3.cs) holds the handler for one callback, and a null field means no subscriber.
+		/// (declared in PTPDFViewCtrl.Events.cs) holds the handler for one callback, and a null field means no subscriber.
 		/// </summary>
 		sealed partial class _PTPDFViewCtrlDelegate : PTPDFViewCtrlDelegate {
 			/// <summary>
