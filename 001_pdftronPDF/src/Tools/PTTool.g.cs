@@ -346,8 +346,7 @@ namespace pdftron.PDF.Tools {
 		public static Class DefaultClass {
 			[Export ("defaultClass", ArgumentSemantic.Assign)]
 			get {
-				Class ret;
-				ret = new Class (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (class_ptr, Selector.GetHandle ("defaultClass")));
+				var ret = new Class (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (class_ptr, Selector.GetHandle ("defaultClass")));
 				__mt_DefaultClass_var_static = ret;
 				return ret;
 			}
