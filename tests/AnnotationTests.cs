@@ -56,6 +56,10 @@ namespace Tests {
 			Assert.Equal (3, added.Arguments [1]);
 			Assert.Equal (new object [] { 2ul, (IntPtr) b.Handle, 2 }, Host.Received ("initWithChangeType:forAnnotation:onPageNumber:").Single ().Arguments);
 			Assert.Same (change, Assert.Single (NSArray.ArrayFromHandle<PTPDFAnnotationChange> ((IntPtr) Host.Received ("annotationsDidChangeWithChanges:").Single ().Arguments [0])));
+
+			// A collaboration manager hears of a local addition with the page as a 64-bit number.
+			new PTBaseCollaborationManager (tm, "u1").DidAddlocalAnnotation (a, 3);
+			Assert.Equal (new object [] { (IntPtr) a.Handle, 3ul }, Host.Received ("didAddlocalAnnotation:onPageNumber:").Single ().Arguments);
 		}
 
 		[Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Runtime.InteropServices;
 using CoreFoundation;
 using Foundation;
 using ObjCRuntime;
@@ -72,6 +73,14 @@ namespace Tests {
 			var draw = Host.Received ("getBitMapForStampWithHeight:width:option:").Single ();
 			Assert.Equal (Class.GetHandle ("PTRubberStampManager"), draw.Receiver);
 			Assert.Equal (new object [] { 60.0, 200.0, (IntPtr) stamp.Handle }, draw.Arguments);
+
+			// The class's stamp colours are a C array of objects: its address comes back as it is.
+			var colors = Marshal.AllocHGlobal (IntPtr.Size);
+			var darkRed = Native.Alloc ("PTRubberStampColorModel");
+			Marshal.WriteIntPtr (colors, darkRed);
+			Host.Answer ("stampColors", m => colors);
+			Assert.Equal (darkRed, Marshal.ReadIntPtr (PTRubberStampManager.StampColors));
+			Marshal.FreeHGlobal (colors);
 		}
 
 		[Fact]

@@ -23,6 +23,10 @@ namespace Tests {
 			var sent = Host.Received ("CreateInternal:");
 			Assert.All (sent, m => Assert.Equal (Class.GetHandle ("PTPDFDoc"), m.Receiver));
 			Assert.Equal ("/tmp/sample.pdf", CoreFoundation.CFString.FromHandle ((IntPtr) Host.Received ("initWithFilepath:").Single ().Arguments [0]));
+
+			var label = Native.Make<PTPageLabel> ("PTPageLabel");
+			Host.Answer ("CreateInternal:", m => label);
+			Assert.Same (label, PTPageLabel.CreateInternal (5));
 		}
 
 		[Fact]

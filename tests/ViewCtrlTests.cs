@@ -74,6 +74,7 @@ namespace Tests {
 			ctrl.SetZoomLimits ((ZoomLimitModes) 1, 0.5, 8);
 			ctrl.SetPagePresentationMode ((PagePresentationModes) 3);
 			ctrl.SetPageViewMode ((PageViewModes) 2);
+			ctrl.SetRenderedContentCacheSize (256);
 
 			Assert.Equal (1.75, ctrl.ZoomScale);
 			Assert.Equal ((PageViewModes) 2, ctrl.GetPageViewMode ());
@@ -81,6 +82,7 @@ namespace Tests {
 			Assert.Equal (new object [] { 1, 0.5, 8.0 }, Host.Received ("SetZoomLimits:Minimum:Maxiumum:").Single ().Arguments);
 			Assert.Equal (3, Host.Received ("SetPagePresentationMode:").Single ().Arguments [0]);
 			Assert.Equal (2, Host.Received ("SetPageViewMode:").Single ().Arguments [0]);
+			Assert.Equal (256L, Host.Received ("SetRenderedContentCacheSize:").Single ().Arguments [0]);
 		}
 
 		[Fact]

@@ -59,7 +59,7 @@ namespace pdftron.PDF.Tools {
 		// @property (readonly, class, nonatomic, strong) PTRubberStampColorModel *__strong _Nonnull * _Nonnull stampColors;
 		[Static]
 		[Export ("stampColors", ArgumentSemantic.Strong)]
-		PTRubberStampColorModel[] StampColors { get; }
+		IntPtr StampColors { get; }
 
 		// @property (nonatomic, copy) NSArray<PTCustomStampOption *> * _Nullable standardStampOptions;
 		[NullAllowed, Export ("standardStampOptions", ArgumentSemantic.Copy)]

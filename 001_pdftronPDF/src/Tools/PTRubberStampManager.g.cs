@@ -163,10 +163,10 @@ namespace pdftron.PDF.Tools {
 
 		// @property (readonly, class, nonatomic, strong) PTRubberStampColorModel *__strong _Nonnull * _Nonnull stampColors;
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public static PTRubberStampColorModel[] StampColors {
+		public static IntPtr StampColors {
 			[Export ("stampColors", ArgumentSemantic.Strong)]
 			get {
-				return CFArray.ArrayFromHandle<PTRubberStampColorModel> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend (class_ptr, Selector.GetHandle ("stampColors")));
+				return global::ApiDefinition.Messaging.IntPtr_objc_msgSend (class_ptr, Selector.GetHandle ("stampColors"));
 			}
 		}
 

@@ -9,17 +9,17 @@ namespace pdftron.PDF.Utils {
 		// -(void)didAddlocalAnnotation:(id _Nonnull)annotation onPageNumber:(unsigned long long)pageNumber;
 		[Export ("didAddlocalAnnotation:onPageNumber:")]
 		[RequiresSuper]
-		void DidAddlocalAnnotation (NSObject annotation, int pageNumber);
+		void DidAddlocalAnnotation (NSObject annotation, ulong pageNumber);
 
 		// -(void)didModifyLocalAnnotation:(id _Nonnull)annotation onPageNumber:(unsigned long long)pageNumber;
 		[Export ("didModifyLocalAnnotation:onPageNumber:")]
 		[RequiresSuper]
-		void DidModifyLocalAnnotation (NSObject annotation, int pageNumber);
+		void DidModifyLocalAnnotation (NSObject annotation, ulong pageNumber);
 
 		// -(void)didRemoveLocalAnnotation:(id _Nonnull)annotation onPageNumber:(unsigned long long)pageNumber;
 		[Export ("didRemoveLocalAnnotation:onPageNumber:")]
 		[RequiresSuper]
-		void DidRemoveLocalAnnotation (NSObject annotation, int pageNumber);
+		void DidRemoveLocalAnnotation (NSObject annotation, ulong pageNumber);
 
 		// -(NSString * _Nullable)exportXFDFStringWithError:(NSError * _Nullable * _Nullable)error;
 		[Export ("exportXFDFStringWithError:")]
@@ -55,11 +55,11 @@ namespace pdftron.PDF.Utils {
 		// -(void)willModifyLocalAnnotation:(id _Nonnull)annotation onPageNumber:(unsigned long long)pageNumber;
 		[Export ("willModifyLocalAnnotation:onPageNumber:")]
 		[RequiresSuper]
-		void WillModifyLocalAnnotation (NSObject annotation, int pageNumber);
+		void WillModifyLocalAnnotation (NSObject annotation, ulong pageNumber);
 
 		// -(void)willRemoveLocalAnnotation:(id _Nonnull)annotation onPageNumber:(unsigned long long)pageNumber;
 		[Export ("willRemoveLocalAnnotation:onPageNumber:")]
 		[RequiresSuper]
-		void WillRemoveLocalAnnotation (NSObject annotation, int pageNumber);
+		void WillRemoveLocalAnnotation (NSObject annotation, ulong pageNumber);
 	}
 }

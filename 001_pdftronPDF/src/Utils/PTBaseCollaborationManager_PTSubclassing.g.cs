@@ -13,26 +13,26 @@ namespace pdftron.PDF.Utils {
 	public unsafe static partial class PTBaseCollaborationManager_PTSubclassing {
 		[Export ("didAddlocalAnnotation:onPageNumber:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public static void DidAddlocalAnnotation (this PTBaseCollaborationManager This, NSObject annotation, int pageNumber)
+		public static void DidAddlocalAnnotation (this PTBaseCollaborationManager This, NSObject annotation, ulong pageNumber)
 		{
 			var annotation__handle__ = annotation.GetNonNullHandle (nameof (annotation));
-			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_int (This.Handle, Selector.GetHandle ("didAddlocalAnnotation:onPageNumber:"), annotation__handle__, pageNumber);
+			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_UInt64 (This.Handle, Selector.GetHandle ("didAddlocalAnnotation:onPageNumber:"), annotation__handle__, pageNumber);
 		}
 
 		[Export ("didModifyLocalAnnotation:onPageNumber:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public static void DidModifyLocalAnnotation (this PTBaseCollaborationManager This, NSObject annotation, int pageNumber)
+		public static void DidModifyLocalAnnotation (this PTBaseCollaborationManager This, NSObject annotation, ulong pageNumber)
 		{
 			var annotation__handle__ = annotation.GetNonNullHandle (nameof (annotation));
-			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_int (This.Handle, Selector.GetHandle ("didModifyLocalAnnotation:onPageNumber:"), annotation__handle__, pageNumber);
+			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_UInt64 (This.Handle, Selector.GetHandle ("didModifyLocalAnnotation:onPageNumber:"), annotation__handle__, pageNumber);
 		}
 
 		[Export ("didRemoveLocalAnnotation:onPageNumber:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public static void DidRemoveLocalAnnotation (this PTBaseCollaborationManager This, NSObject annotation, int pageNumber)
+		public static void DidRemoveLocalAnnotation (this PTBaseCollaborationManager This, NSObject annotation, ulong pageNumber)
 		{
 			var annotation__handle__ = annotation.GetNonNullHandle (nameof (annotation));
-			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_int (This.Handle, Selector.GetHandle ("didRemoveLocalAnnotation:onPageNumber:"), annotation__handle__, pageNumber);
+			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_UInt64 (This.Handle, Selector.GetHandle ("didRemoveLocalAnnotation:onPageNumber:"), annotation__handle__, pageNumber);
 		}
 
 		[Export ("exportXFDFStringWithError:")]
@@ -105,18 +105,18 @@ namespace pdftron.PDF.Utils {
 
 		[Export ("willModifyLocalAnnotation:onPageNumber:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public static void WillModifyLocalAnnotation (this PTBaseCollaborationManager This, NSObject annotation, int pageNumber)
+		public static void WillModifyLocalAnnotation (this PTBaseCollaborationManager This, NSObject annotation, ulong pageNumber)
 		{
 			var annotation__handle__ = annotation.GetNonNullHandle (nameof (annotation));
-			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_int (This.Handle, Selector.GetHandle ("willModifyLocalAnnotation:onPageNumber:"), annotation__handle__, pageNumber);
+			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_UInt64 (This.Handle, Selector.GetHandle ("willModifyLocalAnnotation:onPageNumber:"), annotation__handle__, pageNumber);
 		}
 
 		[Export ("willRemoveLocalAnnotation:onPageNumber:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public static void WillRemoveLocalAnnotation (this PTBaseCollaborationManager This, NSObject annotation, int pageNumber)
+		public static void WillRemoveLocalAnnotation (this PTBaseCollaborationManager This, NSObject annotation, ulong pageNumber)
 		{
 			var annotation__handle__ = annotation.GetNonNullHandle (nameof (annotation));
-			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_int (This.Handle, Selector.GetHandle ("willRemoveLocalAnnotation:onPageNumber:"), annotation__handle__, pageNumber);
+			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_UInt64 (This.Handle, Selector.GetHandle ("willRemoveLocalAnnotation:onPageNumber:"), annotation__handle__, pageNumber);
 		}
 	}
 }

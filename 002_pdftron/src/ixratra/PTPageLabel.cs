@@ -7,10 +7,10 @@ namespace ixratra
 	[BaseType (typeof(NSObject), Name="PTPageLabel")]
 	interface PTPageLabel
 	{
-		// +(PTAction *)CreateInternal:(long)impl;
+		// +(PTPageLabel *)CreateInternal:(long)impl;
 		[Static]
 		[Export ("CreateInternal:")]
-		PTAction CreateInternal (long impl);
+		PTPageLabel CreateInternal (long impl);
 
 		// -(long)GetHandleInternal;
 		[Export ("GetHandleInternal")]

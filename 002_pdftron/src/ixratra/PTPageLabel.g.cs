@@ -1,7 +1,6 @@
 namespace ixratra {
 	/// <summary>
-	/// Registered under the native class name. As declared, CreateInternal hands back a PTAction
-	/// and GetHandleInternal is a read-only property.
+	/// Registered under the native class name. As declared, GetHandleInternal is a read-only property.
 	/// </summary>
 	[global::Foundation.Register ("PTPageLabel", true)]
 	public class PTPageLabel : global::Foundation.NSObject {
@@ -36,9 +35,9 @@ namespace ixratra {
 
 		[global::Foundation.Export ("CreateInternal:")]
 		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
-		public static global::ixratra.PTAction CreateInternal (long impl)
+		public static global::ixratra.PTPageLabel CreateInternal (long impl)
 		{
-			return global::ObjCRuntime.Runtime.GetNSObject<global::ixratra.PTAction> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_Int64 (class_ptr, global::ObjCRuntime.Selector.GetHandle ("CreateInternal:"), impl));
+			return global::ObjCRuntime.Runtime.GetNSObject<global::ixratra.PTPageLabel> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_Int64 (class_ptr, global::ObjCRuntime.Selector.GetHandle ("CreateInternal:"), impl));
 		}
 
 		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]

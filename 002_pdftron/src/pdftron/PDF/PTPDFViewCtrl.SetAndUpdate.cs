@@ -79,12 +79,7 @@ namespace pdftron.PDF {
 		[Static, Export ("SetViewerCache:max_cache_size:on_disk:")]
 		void SetViewerCache(ixratra.PTSDFDoc document, nuint max_cache_size, bool on_disk);
 
-		/// <summary>
-		/// The C# name differs from the native selector on purpose. Only the Export string has to
-		/// match the Objective-C method exactly, so renaming the C# method is harmless, but the
-		/// selector text must stay as it is.
-		/// </summary>
-		[Export ("SetRenderedContentBufferSize:")]
+		[Export ("SetRenderedContentCacheSize:")]
 		void SetRenderedContentCacheSize(long allowedMax);
 
 		[Export ("SetPageBox:")]

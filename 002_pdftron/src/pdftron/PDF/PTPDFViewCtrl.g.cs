@@ -704,14 +704,14 @@ namespace pdftron.PDF {
 			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_UIntPtr_bool (class_ptr, Selector.GetHandle ("SetViewerCache:max_cache_size:on_disk:"), document__handle__, max_cache_size, on_disk);
 		}
 
-		[Export ("SetRenderedContentBufferSize:")]
+		[Export ("SetRenderedContentCacheSize:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual void SetRenderedContentCacheSize (long allowedMax)
 		{
 			if (IsDirectBinding) {
-				global::ApiDefinition.Messaging.void_objc_msgSend_Int64 (this.Handle, Selector.GetHandle ("SetRenderedContentBufferSize:"), allowedMax);
+				global::ApiDefinition.Messaging.void_objc_msgSend_Int64 (this.Handle, Selector.GetHandle ("SetRenderedContentCacheSize:"), allowedMax);
 			} else {
-				global::ApiDefinition.Messaging.void_objc_msgSendSuper_Int64 (this.SuperHandle, Selector.GetHandle ("SetRenderedContentBufferSize:"), allowedMax);
+				global::ApiDefinition.Messaging.void_objc_msgSendSuper_Int64 (this.SuperHandle, Selector.GetHandle ("SetRenderedContentCacheSize:"), allowedMax);
 			}
 		}
 
